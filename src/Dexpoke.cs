@@ -1,0 +1,982 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using ObjectPkm;
+
+namespace Enciclopedia_Pokemon___Talbezo
+{
+    public partial class DexPoke : DexBase
+    {
+        #region Métodos Privados
+        /// <summary>
+        /// Only entries 1 and 2 are used here, as suffixes for the level-moves title.
+        /// </summary>
+        readonly string[] Aux = {"R.Z.E.Rf.Vh.", "R.Z.E.", "Rf.Vh.", "E.Rf.Vh.", "E(FreBat)\r\nRf.Vh.", "E", "E(FreBat)"};
+        private string stringAux = string.Empty;
+        /// <summary>
+        /// Buscar Mostrar Sintetizar y Formatear los Datos de características de un Pokémon
+        /// </summary>
+        /// <param name="numePoke"></param>
+        /// <param name="Pokemon"></param>
+        private void MostrarPoke_STATs(int numePoke, Pokemon Pokemon){
+            int[] cont = new int[2];
+            double porc;
+            ProgressBar progressBackground, progressSuperpose;
+
+            for (int i = 0; i < 6; i++)
+            {
+                // Percentage of 127.5, so a stat of 255 reads 200%. For example, 80 gives
+                // Math.Round(62.745, 1) = 62.7.
+                porc = Math.Round(Pokemon.STATs[i] / 1.275, 1);
+                groupBox6.Controls["label6_" + (i + 1)].Text = Pokemon.STATs[i] + " (" + porc + "%)";
+                cont[0] += Pokemon.STATs[i];
+
+                progressBackground = (ProgressBar)groupBox6.Controls["progressBar6_" + (i * 2 + 1)];
+                progressSuperpose = (ProgressBar)groupBox6.Controls["progressBar6_" + (i * 2 + 2)];
+                // Up to 100% the background bar shows the value alone. Above that, the background
+                // is filled and the overlay bar shows the excess.
+                if (100 >= porc)
+                {
+                    progressBackground.Value = (int)porc;
+                    progressSuperpose.Visible = false;
+                }
+                else
+                {
+                    progressBackground.Value = 100;
+                    // The excess is sized against the width of progressBar6_1 for every row. For
+                    // example, 150 gives 117.6%, so the overlay is 17.6% of that width.
+                    progressSuperpose.Width = (int)(progressBar6_1.Width * (porc - 100) / 100);
+                    progressSuperpose.Visible = true;
+                }
+
+                // Trim('0') turns an effort value of 0 into an empty label.
+                groupBox7.Controls["label7_" + (i + 1)].Text = Pokemon.PunEsf[i].ToString().Trim('0');
+                cont[1] += Pokemon.PunEsf[i];
+            }
+
+            // The total is taken over 765, which is six stats at 127.5, as a percentage. For
+            // example, a total of 600 gives 78.43.
+            porc = Math.Round(cont[0] / 7.65, 2);
+            // First line is the average of the six stats. The second, in brackets, is the
+            // percentage of 765.
+            label6_7.Text = Math.Round(cont[0] / 6d, 2) + "\r\n(" + porc + ")";
+            progressBar6_13.Value = (int)porc;
+            label7_7.Text = "T=" + cont[1];
+        }
+        /// <summary>
+        /// Muestra la información del movimiento en el <see cref="groupBox3o2"/>
+        /// </summary>
+        /// <param name="movimiento"></param>
+        private void MostrarMovimiento(Movimiento movimiento)
+        {
+            pictureBox3o2_1.Image = Image.FromFile(Application.StartupPath + "\\" + ImagenesTipo.Get(movimiento.Tipo));
+            // A power of 0 or 1 is shown as a marker instead of a number.
+            if (movimiento.Poten == 0)
+            {
+                label3o2_1.Text = "---";
+            }
+            else if (1 == movimiento.Poten)
+            {
+                label3o2_1.Text = "???";
+            }
+            else
+            {
+                label3o2_1.Text = movimiento.Poten.ToString();
+            }
+            if (movimiento.Preci == 0)
+            {
+                label3o2_2.Text = "---";
+            }
+            else
+            {
+                label3o2_2.Text = movimiento.Preci.ToString();
+            }
+            label3o2_3.Text = movimiento.PP.ToString();
+            pictureBox3o2_2.Image = Image.FromFile(Application.StartupPath + "\\" + ObjectPkm.ImagenesTipoConc.Get(movimiento.TipCon));
+            label3o2_4.Text = movimiento.ExhInh[0] + "♥";
+            label3o2_5.Text = movimiento.ExhInh[1] + "♥";
+        }
+
+        /// <summary>
+        /// porCualMetodo picks the criterion, 1 to 20; any other value throws. desde and hasta are
+        /// a range, ids or character codes, depending on the case. sobreordenar restricts the
+        /// search to creatures already in controlLista. cuales is read only by cases 10, 11 and 20.
+        /// </summary>
+        public void OrdenarPor_(int porCualMetodo, int desde, int hasta, bool sobreordenar, bool[] cuales)
+        {
+            int[] arrayAux;
+            bool isOdI = false;
+            // Each key must be unique, because SortedList.Add throws on a duplicate. Range
+            // criteria therefore use value * 1000 + index: the value sets the order and the index
+            // breaks ties. For example, a value of 25 at index 7 gives key 25007. This only holds
+            // while every index stays below 1000.
+            SortedList<int, int> List = new SortedList<int, int>();
+            SortedList<string, int> NameList;
+            bool bool_1;
+            switch (porCualMetodo)
+            {
+                case 1://Dex Nacional[1]
+                case 2://Dex Hoenn[2]
+                    // Index 0 of Pokemons is never listed; every loop starts at 1.
+                    for (int i = 1; i < Pokemons.Length; i++)
+                    {
+                        // When sobreordenar is set, only creatures already in the list, keyed by
+                        // index as text, are kept.
+                        if (!sobreordenar || controlLista.Items.ContainsKey(i.ToString()))
+                        {
+                            if (desde <= Pokemons[i].Numer[porCualMetodo - 1] && hasta >= Pokemons[i].Numer[porCualMetodo - 1])
+                            {
+                                // porCualMetodo 1 reads Numer[0] and 2 reads Numer[1].
+                                List.Add(Pokemons[i].Numer[porCualMetodo - 1] * 1000 + i, i);
+                            }
+                        }
+                    }
+                    if (1 == porCualMetodo)
+                    {
+                        textGroupBox = "Dex Nacional";
+                    }
+                    else
+                    {
+                        textGroupBox = "Dex Hoenn";
+                    }
+                    textGroupBox += "   :   " + desde + " - " + hasta;
+                    break;
+                case 3://Nombre[3]
+                    NameList = new SortedList<string, int>();
+                    for (int i = 1; i < Pokemons.Length; i++)
+                    {
+                        if (!sobreordenar || controlLista.Items.ContainsKey(i.ToString()))
+                        {
+                            // desde and hasta are character codes compared with the lower-cased
+                            // first letter of the name.
+                            if (desde <= char.ToLower(Pokemons[i].Nombr[0]) && hasta >= char.ToLower(Pokemons[i].Nombr[0]))
+                            {
+                                // The names become the sort keys, so two creatures with the same
+                                // name would make Add throw. The order follows the default string
+                                // comparer.
+                                NameList.Add(Pokemons[i].Nombr, i);
+                            }
+                        }
+                    }
+                    for (int i = 0; i < NameList.Count; i++)
+                    {
+                        // Sequential keys 0..n-1 keep the alphabetical order of NameList in List,
+                        // which only accepts int keys.
+                        List.Add(i, NameList.Values[i]);
+                    }
+                    textGroupBox = "Nombre   :   " + char.ToUpper((char)desde) + " - " + char.ToUpper((char)hasta);
+                    break;
+                case 4://Altura[4]
+                    // isOdI makes the result come out in descending order; the reversal happens
+                    // after the switch.
+                    isOdI = true;
+                    for (int i = 1; i < Pokemons.Length; i++)
+                    {
+                        if (!sobreordenar || controlLista.Items.ContainsKey(i.ToString()))
+                        {
+                            if (desde <= Pokemons[i].Altur && hasta >= Pokemons[i].Altur)
+                            {
+                                List.Add(Pokemons[i].Altur * 1000 + i, i);
+                            }
+                        }
+                    }
+                    // Size and weight are stored in tenths, so the bounds are scaled by 0.1 for
+                    // display.
+                    textGroupBox = "Altura   :   " + desde * 0.1 + "m. - " + hasta * 0.1 + "m.";
+                    break;
+                case 5://Peso[5]
+                    isOdI = true;
+                    for (int i = 1; i < Pokemons.Length; i++)
+                    {
+                        if (!sobreordenar || controlLista.Items.ContainsKey(i.ToString()))
+                        {
+                            if (desde <= Pokemons[i].Peso && hasta >= Pokemons[i].Peso)
+                            {
+                                List.Add(Pokemons[i].Peso * 1000 + i, i);
+                            }
+                        }
+                    }
+                    textGroupBox = "Peso   :   " + desde * 0.1 + "Kg. - " + hasta * 0.1 + "Kg.";
+                    break;
+                case 6://Tipo[6]
+                    for (int i = 1; i < Pokemons.Length; i++)
+                    {
+                        if (!sobreordenar || controlLista.Items.ContainsKey(i.ToString()))
+                        {
+                            // hasta 0 matches desde in either slot. hasta == desde matches only a
+                            // single type, with the second slot 0. Otherwise both values must be
+                            // present, in either order. The same three rules apply to abilities
+                            // and egg groups.
+                            if (0 == hasta)
+                            {
+                                if (desde == Pokemons[i].Tipo[0] || desde == Pokemons[i].Tipo[1])
+                                {
+                                    List.Add(i, i);
+                                }
+                            }
+                            else if (hasta == desde)
+                            {
+                                if (0 == Pokemons[i].Tipo[1] && desde == Pokemons[i].Tipo[0])
+                                {
+                                    List.Add(i, i);
+                                }
+                            }
+                            else if (
+                                desde == Pokemons[i].Tipo[0] && hasta == Pokemons[i].Tipo[1] ||
+                                hasta == Pokemons[i].Tipo[0] && desde == Pokemons[i].Tipo[1])
+                            {
+                                List.Add(i, i);
+                            }
+                        }
+                    }
+                    textGroupBox = "Tipo(s)   :   ";
+                    if (0 == hasta)
+                    {
+                        textGroupBox += Tipos[desde].Nombr[0];
+                    }
+                    else if (hasta == desde)
+                    {
+                        textGroupBox += "Sólo " + Tipos[desde].Nombr[0];
+                    }
+                    else if (desde < hasta)
+                    {
+                        textGroupBox += Tipos[desde].Nombr[0] + " - " + Tipos[hasta].Nombr[0];
+                    }
+                    else
+                    {
+                        textGroupBox += Tipos[hasta].Nombr[0] + " - " + Tipos[desde].Nombr[0];
+                    }
+                    break;
+                case 7://Habilidad[7]
+                    for (int i = 1; i < Pokemons.Length; i++)
+                    {
+                        if (!sobreordenar || controlLista.Items.ContainsKey(i.ToString()))
+                        {
+                            if (0 == hasta)
+                            {
+                                if (desde == Pokemons[i].Habil[0] || desde == Pokemons[i].Habil[1])
+                                {
+                                    List.Add(i, i);
+                                }
+                            }
+                            else if (hasta == desde)
+                            {
+                                if (0 == Pokemons[i].Habil[1] && desde == Pokemons[i].Habil[0])
+                                {
+                                    List.Add(i, i);
+                                }
+                            }
+                            else if (
+                                desde == Pokemons[i].Habil[0] && hasta == Pokemons[i].Habil[1] ||
+                                hasta == Pokemons[i].Habil[0] && desde == Pokemons[i].Habil[1])
+                            {
+                                List.Add(i, i);
+                            }
+                        }
+                    }
+                    textGroupBox = "Habilidad(es)   :   ";
+                    if (0 == hasta)
+                    {
+                        textGroupBox += Habilidades[desde].Nombr[0];
+                    }
+                    else if (hasta == desde)
+                    {
+                        textGroupBox += "Sólo " + Habilidades[desde].Nombr[0];
+                    }
+                    else if (desde < hasta)
+                    {
+                        textGroupBox += Habilidades[desde].Nombr[0] + " - " + Habilidades[hasta].Nombr[0];
+                    }
+                    else
+                    {
+                        textGroupBox += Habilidades[hasta].Nombr[0] + " - " + Habilidades[desde].Nombr[0];
+                    }
+                    break;
+                case 8://Color[8]
+                    for (int i = 1; i < Pokemons.Length; i++)
+                    {
+                        if (!sobreordenar || controlLista.Items.ContainsKey(i.ToString()))
+                        {
+                            if (desde == Pokemons[i].Color)
+                            {
+                                List.Add(i, i);
+                            }
+                        }
+                    }
+                    textGroupBox = "Color   :   " + Colores[desde].Nombr[0];
+                    break;
+                case 9://Hábitat[9]
+                    for (int i = 1; i < Pokemons.Length; i++)
+                    {
+                        if (!sobreordenar || controlLista.Items.ContainsKey(i.ToString()))
+                        {
+                            if (desde == Pokemons[i].Habit)
+                            {
+                                List.Add(i, i);
+                            }
+                        }
+                    }
+                    textGroupBox = "Hábitat   :   " + Habitats[desde].Nombr[0];
+                    break;
+                case 10: case 11://STATs[10] | PE[11]
+                    isOdI = true;
+                    for (int i = 1; i < Pokemons.Length; i++)
+                    {
+                        if (!sobreordenar || controlLista.Items.ContainsKey(i.ToString()))
+                        {
+                            int contAux = 0;
+                            int length = 0;
+                            // cuales selects which of the six stats or effort values are summed.
+                            for (int j = 0; j < cuales.Length; j++)
+                            {
+                                if (cuales[j])
+                                {
+                                    if (10 == porCualMetodo)
+                                    {
+                                        // For STATs, length counts the selected stats, so the
+                                        // range below is applied per stat.
+                                        contAux += Pokemons[i].STATs[j];
+                                        length++;
+                                    }
+                                    else
+                                    {
+                                        contAux += Pokemons[i].PunEsf[j];
+                                        // For effort points, length stays 1, so the range bounds
+                                        // the plain sum however many are selected.
+                                        length = 1;
+                                    }
+                                }
+                            }
+                            // desde and hasta are in tenths. For example, desde 800 with two stats
+                            // selected requires a sum of at least 160.
+                            if (
+                                contAux >= 0.1 * desde * length && 
+                                contAux <= 0.1 * hasta * length)
+                            {
+                                List.Add(contAux * 1000 + i, i);
+                            }
+                        }
+                    }
+                    if (10 == porCualMetodo)
+                    {
+                        textGroupBox = "STATs Base   :   ";
+                    }
+                    else
+                    {
+                        textGroupBox = "PE   :   ";
+                    }
+                    // With all six selected the label says "Prome." instead of listing each stat.
+                    if (cuales[0] && cuales[1] && cuales[2] && cuales[3] && cuales[4] && cuales[5])
+                    {
+                        textGroupBox += "Prome.";
+                    }
+                    else
+                    {
+                        if (cuales[0])
+                        {
+                            textGroupBox += "PS-";
+                        }
+                        if (cuales[1])
+                        {
+                            textGroupBox += "Ata-";
+                        }
+                        if (cuales[2])
+                        {
+                            textGroupBox += "Def-";
+                        }
+                        if (cuales[3])
+                        {
+                            textGroupBox += "AtEs-";
+                        }
+                        if (cuales[4])
+                        {
+                            textGroupBox += "DfEs-";
+                        }
+                        if (cuales[5])
+                        {
+                            textGroupBox += "Vel-";
+                        }
+                    }
+                    // Removes the dash left by the last stat added to the label.
+                    textGroupBox = textGroupBox.TrimEnd('-');
+                    break;
+                case 12://Género[12]
+                    for (int i = 1; i < Pokemons.Length; i++)
+                    {
+                        if (!sobreordenar || controlLista.Items.ContainsKey(i.ToString()))
+                        {
+                            if (desde == Pokemons[i].Gener)
+                            {
+                                List.Add(i, i);
+                            }
+                        }
+                    }
+                    textGroupBox = "Género   :   (M)" + Generos[desde].Relac[0] + ":(H)" + Generos[desde].Relac[1];
+                    break;
+                case 13://Grupo(s) Huevo[13]
+                    for (int i = 1; i < Pokemons.Length; i++)
+                    {
+                        if (!sobreordenar || controlLista.Items.ContainsKey(i.ToString()))
+                        {
+                            if (0 == hasta)
+                            {
+                                if (
+                                    desde == Pokemons[i].GruHue[0] ||
+                                    desde == Pokemons[i].GruHue[1])
+                                {
+                                    List.Add(i, i);
+                                }
+                            }
+                            else if (hasta == desde)
+                            {
+                                if (0 == Pokemons[i].GruHue[1] && desde == Pokemons[i].GruHue[0])
+                                {
+                                    List.Add(i, i);
+                                }
+                            }
+                            else if (
+                                desde == Pokemons[i].GruHue[0] && hasta == Pokemons[i].GruHue[1] ||
+                                hasta == Pokemons[i].GruHue[0] && desde == Pokemons[i].GruHue[1])
+                            {
+                                List.Add(i, i);
+                            }
+                        }
+                    }
+                    textGroupBox = "Grupo(s) Huevo   :   ";
+                    if (0 == hasta)
+                    {
+                        textGroupBox += GruposHuevo[desde].Nombr[0];
+                    }
+                    else if (hasta == desde)
+                    {
+                        textGroupBox += "Sólo " + GruposHuevo[desde].Nombr[0];
+                    }
+                    else if (desde < hasta)
+                    {
+                        textGroupBox += GruposHuevo[desde].Nombr[0] + " - " + GruposHuevo[hasta].Nombr[0];
+                    }
+                    else
+                    {
+                        textGroupBox += GruposHuevo[hasta].Nombr[0] + " - " + GruposHuevo[desde].Nombr[0];
+                    }
+                    break;
+                case 14://Pasos Eclosión[14]
+                    // desde is incremented before it is compared and before it is used for the
+                    // label. The caller's value is therefore one below the PasEcl index that is
+                    // matched.
+                    desde++;
+                    for (int i = 1; i < Pokemons.Length; i++)
+                    {
+                        if (!sobreordenar || controlLista.Items.ContainsKey(i.ToString()))
+                        {
+                            if (desde == Pokemons[i].PasEcl)
+                            {
+                                List.Add(i, i);
+                            }
+                        }
+                    }
+                    // The label shows PasEcl times 256 and then PasEcl after "-C". For example, 20
+                    // is shown as "5120-C20".
+                    textGroupBox = "Pasos Eclosión   :   " + (PasosEclosion[desde].PasEcl * 256) + "-C" + (PasosEclosion[desde].PasEcl);
+                    break;
+                case 15://Objeto[15]
+                    for (int i = 1; i < Pokemons.Length; i++)
+                    {
+                        if (!sobreordenar || controlLista.Items.ContainsKey(i.ToString()))
+                        {
+                            // A desde equal to Objetos.Length means "any item". Under it, every
+                            // creature whose first item slot is non-zero matches. Any other value
+                            // matches either slot directly.
+                            if (desde == Objetos.Length && 0 != Pokemons[i].Objet[0][0] ||
+                                desde == Pokemons[i].Objet[0][0] || desde == Pokemons[i].Objet[1][0])
+                            {
+                                List.Add(i, i);
+                            }
+                        }
+                    }
+                    if (Objetos.Length != desde)
+                    {
+                        textGroupBox = "Objeto   :   " + Objetos[desde].Nombr[0];
+                    }
+                    else
+                    {
+                        textGroupBox = "Objeto   :   ''Cualquiera''";
+                    }
+                    break;
+                case 16://Crecimiento[16]
+                    for (int i = 1; i < Pokemons.Length; i++)
+                    {
+                        if (!sobreordenar || controlLista.Items.ContainsKey(i.ToString()))
+                        {
+                            if (desde == Pokemons[i].Creci)
+                            {
+                                List.Add(i, i);
+                            }
+                        }
+                    }
+                    textGroupBox = "Crecimiento   :   " + Crecimientos[desde].Nombr[0];
+                    break;
+                case 17://Experiencia[17]
+                    isOdI = true;
+                    for (int i = 1; i < Pokemons.Length; i++)
+                    {
+                        if (!sobreordenar || controlLista.Items.ContainsKey(i.ToString()))
+                        {
+                            if (desde <= Pokemons[i].Exper && hasta >= Pokemons[i].Exper)
+                            {
+                                List.Add(Pokemons[i].Exper * 1000 + i, i);
+                            }
+                        }
+                    }
+                    textGroupBox = "Experiencia   :   " + desde + " - " + hasta;
+                    break;
+                case 18://Captura[18]
+                    for (int i = 1; i < Pokemons.Length; i++)
+                    {
+                        if (!sobreordenar || controlLista.Items.ContainsKey(i.ToString()))
+                        {
+                            if (desde <= Pokemons[i].Captu && hasta >= Pokemons[i].Captu)
+                            {
+                                List.Add(Pokemons[i].Captu * 1000 + i, i);
+                            }
+                        }
+                    }
+                    textGroupBox = "Captura   :   " + desde + " - " + hasta;
+                    break;
+                case 19://Felicidad[19]
+                    isOdI = true;
+                    for (int i = 1; i < Pokemons.Length; i++)
+                    {
+                        if (!sobreordenar || controlLista.Items.ContainsKey(i.ToString()))
+                        {
+                            if (desde <= Pokemons[i].Felic && hasta >= Pokemons[i].Felic)
+                            {
+                                List.Add(Pokemons[i].Felic * 1000 + i, i);
+                            }
+                        }
+                    }
+                    textGroupBox = "Felicidad   :   " + desde + " - " + hasta;
+                    break;
+                case 20://Movimiento[20] NIV-MTMO-TUT-CRIANZA
+                    for (int i = 1; i < Pokemons.Length; i++)
+                    {
+                        if (!sobreordenar || controlLista.Items.ContainsKey(i.ToString()))
+                        {
+                            // The flag stops the search at the first matching source, so a
+                            // creature is added at most once. A second Add with the same key i
+                            // would throw.
+                            bool_1 = true;
+                            if (bool_1 && cuales[0])
+                            {
+                                // Each of these searches starts at element 1, so element 0 of the
+                                // list is never compared.
+                                for (int j = 1; j < Pokemons[i].MovNiv[1].Length; j++)
+                                {
+                                    if (desde == Pokemons[i].MovNiv[1][j])
+                                    {
+                                        List.Add(i, i);
+                                        bool_1 = false;
+                                        break;
+                                    }
+                                }
+                            }
+                            if (bool_1 && cuales[1])
+                            {
+                                for (int j = 1; j < Pokemons[i].MovEns.Length; j++)
+                                {
+                                    if (desde == ReferenciasMoviEnse[Pokemons[i].MovEns[j]].RefMovEns)
+                                    {
+                                        List.Add(i, i);
+                                        bool_1 = false;
+                                        break;
+                                    }
+                                }
+                            }
+                            if (bool_1 && cuales[2])
+                            {
+                                for (int j = 1; j < Pokemons[i].MovEnsTut.Length; j++)
+                                {
+                                    // Tutor entries are looked up 58 positions further into the
+                                    // same reference table than MovEns entries.
+                                    if (desde == ReferenciasMoviEnse[Pokemons[i].MovEnsTut[j] + 58].RefMovEns)
+                                    {
+                                        List.Add(i, i);
+                                        bool_1 = false;
+                                        break;
+                                    }
+                                }
+                            }
+                            if (bool_1 && cuales[3])
+                            {
+                                int auxint;
+                                // A breeding list that is empty, or whose first element is
+                                // non-zero, is the creature's own. When the first element is 0,
+                                // MovCri[1] is the index of another creature whose breeding list
+                                // is searched instead.
+                                if (0 == Pokemons[i].MovCri.Length || Pokemons[i].MovCri[0] != 0)
+                                {
+                                    auxint = i;
+                                }
+                                else
+                                {
+                                    auxint = Pokemons[i].MovCri[1];
+                                }
+                                for (int j = 1; j < Pokemons[auxint].MovCri.Length; j++)
+                                {
+                                    if (desde == Pokemons[auxint].MovCri[j])
+                                    {
+                                        List.Add(i, i);
+                                        bool_1 = false;
+                                        break;
+                                    }
+                                }
+                            }
+                        }
+                    }
+                    textGroupBox = "Movimiento   :   " + Movimientos[desde].Nombr[0] + " (";
+                    if (cuales[0] && cuales[1] && cuales[2] && cuales[3])
+                    {
+                        textGroupBox += "Tod";
+                    }
+                    else
+                    {
+                        if (cuales[0])
+                        {
+                            textGroupBox += "Niv-";
+                        }
+                        if (cuales[1])
+                        {
+                            textGroupBox += "MtMo-";
+                        }
+                        if (cuales[2])
+                        {
+                            textGroupBox += "Tut-";
+                        }
+                        if (cuales[3])
+                        {
+                            textGroupBox += "Cri-";
+                        }
+                    }
+                    // Removes the trailing dash before closing the bracket.
+                    textGroupBox = textGroupBox.Trim('-') + ")";
+                    break;
+                default:
+                    throw new SystemException();
+            }
+            // The label is read here, before CrearLista and the history calls, and stored together
+            // with the result.
+            string f = textGroupBox;
+            arrayAux = new int[List.Values.Count];
+            if (isOdI)
+            {
+                // Reverses the ascending SortedList order, so the largest values come first.
+                for (int i = arrayAux.Length - 1, j = 0; 0 <= i; i--)
+                {
+                    arrayAux[j++] = List.Values[i];
+                }
+            }
+            else
+            {
+                for (int i = 0, j = 0; i < arrayAux.Length; i++)
+                {
+                    arrayAux[j++] = List.Values[i];
+                }
+            }
+
+            CrearLista(arrayAux);
+            AgregarAlHistorialOrden(f, arrayAux);
+            if (Created)
+            {
+                if (1 == controlLista.SelectedItems.Count)
+                {
+                    MostrarDescripcion(controlLista.SelectedItems[0].ImageIndex);
+                    AgregarAlHistorial(controlLista.Items[0].ImageIndex);
+                }
+                else
+                {
+                    MostrarDescripcion(0);
+                    AgregarAlHistorial(0);
+                }
+            }
+            else
+            {
+                // Before the form is created, the first list item is shown, so the result must not
+                // be empty at this point.
+                MostrarDescripcion(controlLista.Items[0].ImageIndex);
+                AgregarAlHistorial(controlLista.Items[0].ImageIndex);
+            }
+        }
+        #endregion
+
+        public DexPoke(Enciclo Enciclopedia, bool stt_Enciclo1, Pokemon[] Pokemons, Movimiento[] Movimientos, Objeto[] Objetos, Habilidad[] Habilidades, Tipo[] Tipos, Genero[] Generos, GrupoHuevo[] GruposHuevo, ObjectPkm.PasosEclosion[] PasosEclosion, Crecimiento[] Crecimientos, ObjectPkm.Color[] Colores, Habitat[] Habitats, TipoEvolucion[] TiposEvolucion, ReferenciaMoviEnse[] ReferenciasMoviEnse)
+        {
+            InitializeComponent();
+            this.Enciclopedia = Enciclopedia;
+            this.stt_Enciclo1 = stt_Enciclo1;
+            this.Pokemons = Pokemons;
+            this.Movimientos = Movimientos;
+            this.Objetos = Objetos;
+            this.Habilidades = Habilidades;
+            this.Tipos = Tipos;
+            this.Generos = Generos;
+            this.GruposHuevo = GruposHuevo;
+            this.PasosEclosion = PasosEclosion;
+            this.Crecimientos = Crecimientos;
+            this.Colores = Colores;
+            this.Habitats = Habitats;
+            this.TiposEvolucion = TiposEvolucion;
+            this.ReferenciasMoviEnse = ReferenciasMoviEnse;
+            // The wait cursor covers the slow part of building the form.
+            UseWaitCursor = true;
+            InitializeComponentDexPoke();
+            UseWaitCursor = false;
+        }
+
+        private void DexPoke_Load(object sender, EventArgs e)
+        {
+        }
+
+        protected override void button_6_Click(object sender, EventArgs e)
+        {
+            base.button_6_Click(sender, e);
+            // Each history menu item's Name holds a creature index. Its text is rebuilt after the
+            // base handler runs.
+            for (int i = 0; i < historialMenuItems.Length; i++)
+            {
+                historialMenuItems[i].Text = historialMenuItems[i].Name + " - " + Pokemons[int.Parse(historialMenuItems[i].Name)].Nombr;
+            }
+        }
+
+        protected override void button_7_Click(object sender, EventArgs e)
+        {
+            base.button_7_Click(sender, e);
+            for (int i = 0; i < historialMenuItems.Length; i++)
+            {
+                historialMenuItems[i].Text = historialMenuItems[i].Name + " - " + Pokemons[int.Parse(historialMenuItems[i].Name)].Nombr;
+            }
+        }
+
+        private void másDatosToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // One assignment toggles the panel and stores the new state in the settings.
+            Properties.Settings.Default.stt_DexPoke1 = groupBox2.Visible = !groupBox2.Visible;
+            AjustarForm();
+        }
+
+        private void movimientosToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Properties.Settings.Default.sttl_DexPoke2 = groupBox3.Visible = !groupBox3.Visible;
+            AjustarForm();
+        }
+
+        private void líneaEvolutivaToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // The container is shown first so a panel being switched on is visible. It is hidden
+            // again only when both of its panels are hidden.
+            flowLayoutPanel1.Visible = true;
+            Properties.Settings.Default.stt_DexPoke3 = groupBox4.Visible = !groupBox4.Visible;
+            if (!groupBox4.Visible && !groupBox5.Visible)
+            {
+                flowLayoutPanel1.Visible = false;
+            }
+            AjustarForm();
+        }
+
+        private void combinaciónDeTiposToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            flowLayoutPanel1.Visible = true;
+            Properties.Settings.Default.stt_DexPoke4 = groupBox5.Visible = !groupBox5.Visible;
+            if (!groupBox4.Visible && !groupBox5.Visible)
+            {
+                flowLayoutPanel1.Visible = false;
+            }
+            AjustarForm();
+        }
+
+        private void baseToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            sTATsToolStripMenuItem.Checked = baseToolStripMenuItem.Checked || esfuerzoToolStripMenuItem.Checked;
+            flowLayoutPanel2.Visible = true;
+            Properties.Settings.Default.stt_DexPoke5 = groupBox6.Visible = !groupBox6.Visible;
+            if (!groupBox6.Visible && !groupBox7.Visible)
+            {
+                flowLayoutPanel2.Visible = false;
+            }
+            // panelo1 follows the visibility of flowLayoutPanel2.
+            panelo1.Visible = flowLayoutPanel2.Visible;
+            AjustarForm();
+        }
+
+        private void esfuerzoToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            sTATsToolStripMenuItem.Checked = baseToolStripMenuItem.Checked || esfuerzoToolStripMenuItem.Checked;
+            flowLayoutPanel2.Visible = true;
+            Properties.Settings.Default.stt_DexPoke6 = groupBox7.Visible = !groupBox7.Visible;
+            if (!groupBox6.Visible && !groupBox7.Visible)
+            {
+                flowLayoutPanel2.Visible = false;
+            }
+            panelo1.Visible = flowLayoutPanel2.Visible;
+            AjustarForm();
+        }
+
+        private void ordenarPorToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // The menu item's MergeIndex is passed as the sort criterion.
+            new AuxDex(this, ((ToolStripMenuItem)sender).MergeIndex).ShowDialog();
+        }
+
+        private void listView3o1o_MouseDown(object sender, MouseEventArgs e)
+        {
+            ListView listView = (ListView)sender;
+            ((ScrollableControl)listView.Parent).AutoScrollPosition = new Point(0, intAux_1);
+            splitContainer3.Panel1.AutoScrollPosition = new Point(intAux_2, 0);
+            // Clears the selection one entry at a time before the new pair is selected.
+            while (0 < listView.SelectedIndices.Count)
+            {
+                listView.SelectedIndices.Remove(listView.SelectedIndices[0]);
+            }
+            ListViewItem item = listView.GetItemAt(e.X, e.Y);
+            if (item == null)
+            {
+                return;
+            }
+            // Moves come in pairs of rows; rounding down to even selects both rows. For example,
+            // row 5 selects rows 4 and 5.
+            int indice = item.Index / 2 * 2;
+            listView.SelectedIndices.Add(indice);
+            listView.SelectedIndices.Add(indice + 1);
+        }
+
+        private void listView3o1o_MouseUp(object sender, MouseEventArgs e)
+        {
+            ListView listView = (ListView)sender;
+            while (0 < listView.SelectedIndices.Count)
+            {
+                listView.SelectedIndices.Remove(listView.SelectedIndices[0]);
+            }
+            ListViewItem item = listView.GetItemAt(e.X, e.Y);
+            if (item == null)
+            {
+                return;
+            }
+            int indice = item.Index / 2 * 2;
+            listView.SelectedIndices.Add(indice);
+            listView.SelectedIndices.Add(indice + 1);
+            // The Name of the first row of a pair holds the move's index.
+            MostrarMovimiento(Movimientos[int.Parse(listView.Items[indice].Name)]);
+        }
+
+        private void listView3o1o_MouseMove(object sender, MouseEventArgs e)
+        {
+            // AutoScrollPosition is read back as negative, so it is negated to get the position to
+            // restore.
+            intAux_1 = -1 * ((ScrollableControl)((Control)sender).Parent).AutoScrollPosition.Y;
+            intAux_2 = -1 * splitContainer3.Panel1.AutoScrollPosition.X;
+        }
+
+        private void listView3o1o_DoubleClick(object sender, EventArgs e)
+        {
+            Enciclopedia.MostrarDexMoviCon_(int.Parse(((ListView)sender).SelectedItems[0].Name));
+        }
+
+        private void panel1o1_Scroll(object sender, ScrollEventArgs e)
+        {
+            // Thumb dragging is ignored, so the title changes only when a scroll step or the drag
+            // ends.
+            if (e.Type != ScrollEventType.ThumbTrack)
+            {
+                // Y is negative once scrolled. With a height of 200, any Y above -100 is still in
+                // the top half.
+                if (panel1o1.Height / -2 < panel1o1.AutoScrollPosition.Y)
+                {
+                    groupBox1o1.Text = "Descripción";
+                }
+                else
+                {
+                    groupBox1o1.Text = "Área";
+                }
+            }
+        }
+
+        private void splitContainer3_Panel1_Scroll(object sender, ScrollEventArgs e)
+        {
+            if (e.Type != ScrollEventType.ThumbTrack)
+            {
+                // The panel holds four pages, each the panel's width. Half, one and a half and two
+                // and a half widths mark where the title moves to the next page.
+                int posicion = -1 * splitContainer3.Panel1.AutoScrollPosition.X;
+                int mitad = splitContainer3.Panel1.Width / 2;
+                if (posicion < mitad)
+                {
+                    // Reuses the suffix last chosen by the level-moves panel.
+                    groupBox3.Text = "Movimientos - Por Nivel" + stringAux;
+                }
+                else if (posicion > mitad && posicion < 3 * splitContainer3.Panel1.Width / 2)
+                {
+                    groupBox3.Text = "Movimientos - Por Enseñanza";
+                }
+                else if (posicion > 3 * splitContainer3.Panel1.Width / 2 && posicion < 5 * splitContainer3.Panel1.Width / 2)
+                {
+                    groupBox3.Text = "Movimientos - Por Enseñanza - Tutor";
+                }
+                else
+                {
+                    groupBox3.Text = "Movimientos - Por Crianza";
+                }
+            }
+        }
+
+        private void panel3o1o1_Scroll(object sender, ScrollEventArgs e)
+        {
+            if (e.Type != ScrollEventType.ThumbTrack)
+            {
+                if (panel3o1o1.Width / -2 < panel3o1o1.AutoScrollPosition.X)
+                {
+                    // The suffix is kept in stringAux so the outer panel's title can reuse it.
+                    stringAux = " - " + Aux[1];
+                }
+                else
+                {
+                    stringAux = " - " + Aux[2];
+                }
+                groupBox3.Text = "Movimientos - Por Nivel" + stringAux;
+            }
+        }
+
+        private void panel5_Scroll(object sender, ScrollEventArgs e)
+        {
+            if (e.Type != ScrollEventType.ThumbTrack)
+            {
+                if (panel5.Height / -2 < panel5.AutoScrollPosition.Y)
+                {
+                    panel5.Parent.Text = "Combinación de Tipos - En Defensa";
+                }
+                else
+                {
+                    panel5.Parent.Text = "Combinación de Tipos - En Ataque";
+                }
+            }
+        }
+
+        private void pictureBoxLineEvol_Poke_MouseLeave(object sender, EventArgs e)
+        {
+            groupBox4.Text = "Línea Evolutiva";
+        }
+
+        private void pictureBoxLineEvol_Poke_MouseEnter(object sender, EventArgs e)
+        {
+            // The control's Name has the form "index|label"; the part after the bar is shown.
+            groupBox4.Text = "Línea Evolutiva - " + ((Control)sender).Name.Split('|')[1];
+        }
+
+        private void pictureBoxLineEvol_Poke_DoubleClick(object sender, EventArgs e)
+        {
+            // The part before the bar is the creature index to show.
+            int numero = int.Parse(((Control)sender).Name.Split('|')[0]);
+            AgregarAlHistorial(numero);
+            MostrarDescripcion(numero);
+        }
+    }
+}
