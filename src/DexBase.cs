@@ -515,7 +515,7 @@ namespace Enciclopedia_Pokemon___Talbezo
         /// Agrega al historial el número del Objeto o Pokémon mostrado en pantalla.
         /// </summary>
         /// <param name="numeMost">Número del Objeto o Pokémon mostrado en pantalla.</param>
-        protected void AgregarAlHistorial(int numeMost)
+        protected internal void AgregarAlHistorial(int numeMost)
         {
             // Inserting at index 0 keeps newest-first order. Dropping index 30 afterwards holds
             // the list to 30 entries.
@@ -578,7 +578,7 @@ namespace Enciclopedia_Pokemon___Talbezo
                 this.listaToolStripMenuItem.CheckState = CheckState.Indeterminate;
                 this.listaToolStripMenuItem.Checked = true;
                 this.button_1.BackgroundImageLayout = ImageLayout.Zoom;
-                this.button_1.BackgroundImage = Image.FromFile(Application.StartupPath + "\\" + ObjectPkm.ImagenesPokeFren.Get(384));
+                this.button_1.BackgroundImage = Image.FromFile(Application.StartupPath + "/" + ObjectPkm.ImagenesPokeFren.Get(384));
                 // Menu entries after the first three (Lista, Descripción, separator) apply only to
                 // the detail view, so they are disabled while the list shows.
                 for (int i = 3; i < this.verToolStripMenuItem.DropDownItems.Count; i++)
@@ -614,7 +614,7 @@ namespace Enciclopedia_Pokemon___Talbezo
                 this.descripciónToolStripMenuItem.CheckState = CheckState.Indeterminate;
                 this.descripciónToolStripMenuItem.Checked = true;
                 this.button_1.BackgroundImageLayout = ImageLayout.Center;
-                this.button_1.BackgroundImage = Image.FromFile(Application.StartupPath + "\\" + ObjectPkm.ImagenesPokeIcon.Get(384));
+                this.button_1.BackgroundImage = Image.FromFile(Application.StartupPath + "/" + ObjectPkm.ImagenesPokeIcon.Get(384));
                 for (int i = 3; i < this.verToolStripMenuItem.DropDownItems.Count; i++)
                 {
                     this.verToolStripMenuItem.DropDownItems[i].Enabled = true;

@@ -1,6 +1,6 @@
 namespace Enciclopedia_Pokemon___Talbezo
 {
-    using ObjectPkm;
+    using static ObjectPkm;
     using System;
     using System.ComponentModel;
     using System.Drawing;

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using ObjectPkm;
+using static Enciclopedia_Pokemon___Talbezo.ObjectPkm;
 
 namespace Enciclopedia_Pokemon___Talbezo
 {
@@ -36,13 +36,13 @@ namespace Enciclopedia_Pokemon___Talbezo
                 {
                     if ((i <= 223 || 282 <= i))
                     {
-                        imageList.Images.Add(Image.FromFile(Application.StartupPath + "\\" + ImagenesObjeto.Get(i)));
+                        imageList.Images.Add(Image.FromFile(Application.StartupPath + "/" + ImagenesObjeto.Get(i)));
                     }
                     else
                     {
                         // Example: object 224 reads ReferenciasMoviEnse[1], and object 281 reads
                         // ReferenciasMoviEnse[58].
-                        imageList.Images.Add(Image.FromFile(Application.StartupPath + "\\" + ImagenesMovimiento.Get(Movimientos[(int)ReferenciasMoviEnse[i - 223].RefMovEns].Tipo)));
+                        imageList.Images.Add(Image.FromFile(Application.StartupPath + "/" + ImagenesMovimiento.Get(Movimientos[(int)ReferenciasMoviEnse[i - 223].RefMovEns].Tipo)));
                     }
                 }
             }
@@ -100,11 +100,11 @@ namespace Enciclopedia_Pokemon___Talbezo
             // and the list icon will disagree.
             if ((numeObje <= 223 || 282 <= numeObje))
             {
-                pictureBox1.Image = Image.FromFile(Application.StartupPath + "\\" + ImagenesObjeto.Get(numeObje));
+                pictureBox1.Image = Image.FromFile(Application.StartupPath + "/" + ImagenesObjeto.Get(numeObje));
             }
             else
             {
-                pictureBox1.Image = Image.FromFile(Application.StartupPath + "\\" + ImagenesMovimiento.Get(Movimientos[(int)ReferenciasMoviEnse[numeObje - 223].RefMovEns].Tipo));
+                pictureBox1.Image = Image.FromFile(Application.StartupPath + "/" + ImagenesMovimiento.Get(Movimientos[(int)ReferenciasMoviEnse[numeObje - 223].RefMovEns].Tipo));
             }
             label1_1.Text = "N° " + Objeto.Numer;
             label1_2.Text = Objeto.Nombr[0] + "\r\n(" + Objeto.Nombr[1] + ")";

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using ObjectPkm;
+using static Enciclopedia_Pokemon___Talbezo.ObjectPkm;
 
 namespace Enciclopedia_Pokemon___Talbezo
 {
@@ -70,7 +70,7 @@ namespace Enciclopedia_Pokemon___Talbezo
         /// <param name="movimiento"></param>
         private void MostrarMovimiento(Movimiento movimiento)
         {
-            pictureBox3o2_1.Image = Image.FromFile(Application.StartupPath + "\\" + ImagenesTipo.Get(movimiento.Tipo));
+            pictureBox3o2_1.Image = Image.FromFile(Application.StartupPath + "/" + ImagenesTipo.Get(movimiento.Tipo));
             // A power of 0 or 1 is shown as a marker instead of a number.
             if (movimiento.Poten == 0)
             {
@@ -93,7 +93,7 @@ namespace Enciclopedia_Pokemon___Talbezo
                 label3o2_2.Text = movimiento.Preci.ToString();
             }
             label3o2_3.Text = movimiento.PP.ToString();
-            pictureBox3o2_2.Image = Image.FromFile(Application.StartupPath + "\\" + ObjectPkm.ImagenesTipoConc.Get(movimiento.TipCon));
+            pictureBox3o2_2.Image = Image.FromFile(Application.StartupPath + "/" + ObjectPkm.ImagenesTipoConc.Get(movimiento.TipCon));
             label3o2_4.Text = movimiento.ExhInh[0] + "♥";
             label3o2_5.Text = movimiento.ExhInh[1] + "♥";
         }

@@ -77,7 +77,7 @@ namespace Enciclopedia_Pokemon___Talbezo
             if (textBox1_1.AutoCompleteCustomSource.Contains(Tipos[Tipo + 2].Nombr[0]))
             {
                 textBox1_1.Text = Tipos[Tipo + 2].Nombr[0];
-                pictureBox1_1.Image = Image.FromFile(Application.StartupPath + "\\" + ObjectPkm.ImagenesTipo.Get(Tipo + 2));
+                pictureBox1_1.Image = Image.FromFile(Application.StartupPath + "/" + ObjectPkm.ImagenesTipo.Get(Tipo + 2));
                 if (int.Parse(textBox1o1_1.Text) <= Poten && int.Parse(textBox1o1_2.Text) >= Poten)
                     textBox1_2.Text = Poten.ToString();
                 else check = false;
@@ -162,7 +162,7 @@ namespace Enciclopedia_Pokemon___Talbezo
                 // matches, i ends at Tipos.Length.
                 for (i = 1; i < Tipos.Length; i++)
                     if (textBox1_1.Text.Equals(Tipos[i].Nombr[0]) || textBox1_1.Text.Equals(Tipos[i].Nombr[1])) break;
-                pictureBox1_1.Image = Image.FromFile(Application.StartupPath + "\\" + ObjectPkm.ImagenesTipo.Get(i));
+                pictureBox1_1.Image = Image.FromFile(Application.StartupPath + "/" + ObjectPkm.ImagenesTipo.Get(i));
                 // Converts the Tipos index back to the hidden type number used by PoderOculto.
                 Tipo = i - 2;
                 Calcular_VI();
@@ -308,7 +308,7 @@ namespace Enciclopedia_Pokemon___Talbezo
                 textBox1_1.Text = textBox1_1.AutoCompleteCustomSource[0];
             for (i = 1; i < Tipos.Length; i++)
                 if (textBox1_1.Text.Equals(Tipos[i].Nombr[0]) || textBox1_1.Text.Equals(Tipos[i].Nombr[1])) break;
-            pictureBox1_1.Image = Image.FromFile(Application.StartupPath + "\\" + ObjectPkm.ImagenesTipo.Get(i));
+            pictureBox1_1.Image = Image.FromFile(Application.StartupPath + "/" + ObjectPkm.ImagenesTipo.Get(i));
             Tipo = i - 2;
             Calcular_VI();
         }
@@ -346,7 +346,7 @@ namespace Enciclopedia_Pokemon___Talbezo
                 textBox1_1.Text = textBox1_1.AutoCompleteCustomSource[0];
                 for (i = 1; i < Tipos.Length; i++)
                     if (textBox1_1.Text.Equals(Tipos[i].Nombr[0]) || textBox1_1.Text.Equals(Tipos[i].Nombr[1])) break;
-                pictureBox1_1.Image = Image.FromFile(Application.StartupPath + "\\" + ObjectPkm.ImagenesTipo.Get(i));
+                pictureBox1_1.Image = Image.FromFile(Application.StartupPath + "/" + ObjectPkm.ImagenesTipo.Get(i));
                 Tipo = i - 2;
                 textBox1_2.Text = textBox1o1_1.Text;
                 Poten = int.Parse(textBox1_2.Text);

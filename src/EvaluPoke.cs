@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using ObjectPkm;
+using static Enciclopedia_Pokemon___Talbezo.ObjectPkm;
 
 namespace Enciclopedia_Pokemon___Talbezo
 {
@@ -284,7 +284,7 @@ namespace Enciclopedia_Pokemon___Talbezo
         void MostrarPokemon()
         {
             // Agregando datos de Pokemon.
-            pictureBox1o1_1.Image = Image.FromFile(Application.StartupPath + "\\" + ImagenesPokeFren.Get(numePoke));
+            pictureBox1o1_1.Image = Image.FromFile(Application.StartupPath + "/" + ImagenesPokeFren.Get(numePoke));
             label1o1_1.Text = "N° " + Pokemons[numePoke].Numer[0];
             label1o1_2.Text = Pokemons[numePoke].Nombr;
             Calcular_STATs_VI_PE();
@@ -401,7 +401,7 @@ namespace Enciclopedia_Pokemon___Talbezo
             label1o3_7.Text = res + " - " + Math.Round(res / 5.1, 1) + "%";
             if (510 < res)
             {
-                for (i = 1; i <= bases.Length; i++) groupBox1o3.Controls["textBox1o3_" + i].ForeColor = Color.Red;
+                for (i = 1; i <= bases.Length; i++) groupBox1o3.Controls["textBox1o3_" + i].ForeColor = System.Drawing.Color.Red;
             }
             else
             {

@@ -6,7 +6,7 @@ namespace Enciclopedia_Pokemon___Talbezo
     public class ObjectPkm
     {
         /// <summary>
-        /// This is the shared fallback path, "Imagenes\Auxiliares\_.png", used by every helper
+        /// This is the shared fallback path, "Imagenes/Auxiliares/_.png", used by every helper
         /// below for zero or out-of-range input. It is built from a const in a nested static class,
         /// so it does not depend on the order in which static fields are set up.
         /// </summary>
@@ -1313,7 +1313,7 @@ namespace Enciclopedia_Pokemon___Talbezo
             /// "(*)" is the placeholder that every helper replaces. Replace swaps every occurrence,
             /// and each template contains it once.
             /// </summary>
-            private const string imagAuxiliar = "Imagenes\\Auxiliares\\(*).png";
+            private const string imagAuxiliar = "Imagenes/Auxiliares/(*).png";
             public static string Get(string auxiliar)
             {
                 // The argument is inserted as given, so "_" produces the blank image path itself.
@@ -1328,7 +1328,7 @@ namespace Enciclopedia_Pokemon___Talbezo
             /// case must match the files on disk wherever the file system treats case as
             /// significant.
             /// </summary>
-            private const string imagAuxNumLet = "Imagenes\\Auxiliares\\Numeros y Letras\\(*).PNG";
+            private const string imagAuxNumLet = "Imagenes/Auxiliares/Numeros y Letras/(*).PNG";
             public static string Get(string auxNumLet)
             {
                 return imagAuxNumLet.Replace("(*)", auxNumLet);
@@ -1337,7 +1337,7 @@ namespace Enciclopedia_Pokemon___Talbezo
 
         public static class ImagenesAuxiCint
         {
-            private const string imagAuxiCint = "Imagenes\\Auxiliares\\Cintas\\_(*).PNG";
+            private const string imagAuxiCint = "Imagenes/Auxiliares/Cintas/_(*).PNG";
             public static string Get(int auxiCint)
             {
                 // Ribbon number zero gives the blank image. Any other value, including a negative
@@ -1348,7 +1348,7 @@ namespace Enciclopedia_Pokemon___Talbezo
 
         public static class ImagenesAuxiEsta
         {
-            private const string imagAuxiEsta = "Imagenes\\Auxiliares\\Estados\\(*).png";
+            private const string imagAuxiEsta = "Imagenes/Auxiliares/Estados/(*).png";
             public static string Get(string auxiEsta)
             {
                 // The blank image is chosen whenever the text contains the character '0' anywhere,
@@ -1360,11 +1360,11 @@ namespace Enciclopedia_Pokemon___Talbezo
 
         public static class ImagenesPokeFren
         {
-            private const string imagPokeFren = "Imagenes\\Pokemons\\Frente\\_(*).png";
+            private const string imagPokeFren = "Imagenes/Pokemons/Frente/_(*).png";
             public static string Get(int numePoke)
             {
                 // Numbers 1 through 386 map directly to a file name, so 25 gives
-                // "Imagenes\Pokemons\Frente\_25.png". Numbers 387, 388 and 389 reuse number 386
+                // "Imagenes/Pokemons/Frente/_25.png". Numbers 387, 388 and 389 reuse number 386
                 // with the suffixes "a", "d" and "v". Zero, negative numbers and anything above
                 // 389 fall back to the blank image. The same table is repeated in the other sprite
                 // and icon helpers, so a change here needs the same change in each of them.
@@ -1393,7 +1393,7 @@ namespace Enciclopedia_Pokemon___Talbezo
 
         public static class ImagenesPokeEspa
         {
-            private const string imagPokeEspa = "Imagenes\\Pokemons\\Espalda\\_(*).png";
+            private const string imagPokeEspa = "Imagenes/Pokemons/Espalda/_(*).png";
             public static string Get(int numePoke)
             {
                 if (0 != numePoke && 386 >= numePoke)
@@ -1421,7 +1421,7 @@ namespace Enciclopedia_Pokemon___Talbezo
 
         public static class ImagenesPokeBrilFren
         {
-            private const string imagPokeBrilFren = "Imagenes\\Pokemons\\Brillante Frente\\_(*).png";
+            private const string imagPokeBrilFren = "Imagenes/Pokemons/Brillante Frente/_(*).png";
             public static string Get(int numePoke)
             {
                 if (0 != numePoke && 386 >= numePoke)
@@ -1449,7 +1449,7 @@ namespace Enciclopedia_Pokemon___Talbezo
 
         public static class ImagenesPokeBrilEspa
         {
-            private const string imagPokeBrilEspa = "Imagenes\\Pokemons\\Brillante Espalda\\_(*).png";
+            private const string imagPokeBrilEspa = "Imagenes/Pokemons/Brillante Espalda/_(*).png";
             public static string Get(int numePoke)
             {
                 if (0 != numePoke && 386 >= numePoke)
@@ -1477,7 +1477,7 @@ namespace Enciclopedia_Pokemon___Talbezo
 
         public static class ImagenesPokeIcon
         {
-            private const string imagPokeIcon = "Imagenes\\Pokemons\\Icono\\_(*).png";
+            private const string imagPokeIcon = "Imagenes/Pokemons/Icono/_(*).png";
             public static string Get(int numePoke)
             {
                 if (0 != numePoke && 386 >= numePoke)
@@ -1505,7 +1505,7 @@ namespace Enciclopedia_Pokemon___Talbezo
 
         public static class ImagenesPokeHuell
         {
-            private const string imagPokeHuell = "Imagenes\\Pokemons\\Huella\\_(*).png";
+            private const string imagPokeHuell = "Imagenes/Pokemons/Huella/_(*).png";
             public static string Get(int numePoke)
             {
                 if (0 != numePoke && 386 >= numePoke)
@@ -1525,7 +1525,7 @@ namespace Enciclopedia_Pokemon___Talbezo
 
         public static class ImagenesMovimiento
         {
-            private const string imagMovimiento = "Imagenes\\Movimientos\\_(*).PNG";
+            private const string imagMovimiento = "Imagenes/Movimientos/_(*).PNG";
             public static string Get(int numeMovi)
             {
                 // Move number zero gives the blank image. Every other value is used directly in
@@ -1536,7 +1536,7 @@ namespace Enciclopedia_Pokemon___Talbezo
 
         public static class ImagenesObjeto
         {
-            private const string imagObjeto = "Imagenes\\Objetos\\_(*).png";
+            private const string imagObjeto = "Imagenes/Objetos/_(*).png";
             public static string Get(int numeObje)
             {
                 // Item number zero gives the blank image, and there is no upper bound on other
@@ -1547,7 +1547,7 @@ namespace Enciclopedia_Pokemon___Talbezo
 
         public static class ImagenesTipo
         {
-            private const string imagTipo = "Imagenes\\Tipos\\_(*).gif";
+            private const string imagTipo = "Imagenes/Tipos/_(*).gif";
             public static string Get(int numeTipo)
             {
                 // Type zero gives the blank image. Type images are GIF files, unlike most of the
@@ -1558,7 +1558,7 @@ namespace Enciclopedia_Pokemon___Talbezo
 
         public static class ImagenesTipoConc
         {
-            private const string imagTipoConc = "Imagenes\\Tipos Concurso\\_(*).gif";
+            private const string imagTipoConc = "Imagenes/Tipos Concurso/_(*).gif";
             public static string Get(int numTipCon)
             {
                 // Contest type zero gives the blank image. The folder name contains a space and is
@@ -1569,7 +1569,7 @@ namespace Enciclopedia_Pokemon___Talbezo
 
         public static class ImagenesHabitat
         {
-            private const string imagHabitat = "Imagenes\\Habitats\\_(*).PNG";
+            private const string imagHabitat = "Imagenes/Habitats/_(*).PNG";
             public static string Get(int numeHabi)
             {
                 // Habitat zero gives the blank image. The upper-case extension must match the file
@@ -1580,7 +1580,7 @@ namespace Enciclopedia_Pokemon___Talbezo
 
         public static class ImagenesBayas
         {
-            private const string imagBaya = "Imagenes\\Bayas\\_(*).gif";
+            private const string imagBaya = "Imagenes/Bayas/_(*).gif";
             public static string Get(int numeBaya)
             {
                 // Berry zero gives the blank image. The default berry constructor leaves the
