@@ -23,7 +23,7 @@ namespace Enciclopedia_Pokemon___Talbezo.Tests
 
         static Programa()
         {
-            mono_runtime_set_main_args(1, new[] { Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Enciclopedia.exe") });
+            mono_runtime_set_main_args(1, new[] { Path.Combine(Path.GetDirectoryName(typeof(Programa).Assembly.Location), "Enciclopedia.exe") });
         }
 
         public static Enciclo Iniciar()
