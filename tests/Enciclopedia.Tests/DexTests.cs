@@ -1,0 +1,52 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Enciclopedia_Pokemon___Talbezo.Tests
+{
+    public class DexTests
+    {
+        [Fact]
+        public void DexObje_ListaDetalleEHistorial()
+        {
+            Enciclo enciclo = Programa.Iniciar();
+            enciclo.MostrarDexObjeCon_(94);
+            DexObje dex = enciclo.OwnedForms.OfType<DexObje>().Single();
+            Assert.Equal("N° 94", Programa.Texto(dex, "label1_1"));
+            Assert.Equal("Piedra Lunar\r\n(Moon Stone)", Programa.Texto(dex, "label1_2"));
+            // Only the items of the data are listed, not the blank indexes between them.
+            Assert.Equal("Número   :   1 - 282     (6 de 13)", Programa.Texto(dex, "label_1"));
+
+            Programa.Control<Button>(dex, "button_3").PerformClick();
+            Assert.Equal("Piedra Solar\r\n(Sun Stone)", Programa.Texto(dex, "label1_2"));
+            Programa.Control<Button>(dex, "button_4").PerformClick();
+            Assert.Equal("Piedra Lunar\r\n(Moon Stone)", Programa.Texto(dex, "label1_2"));
+            Programa.Control<Button>(dex, "button_5").PerformClick();
+            Assert.Equal("Piedra Solar\r\n(Sun Stone)", Programa.Texto(dex, "label1_2"));
+        }
+
+        [Fact]
+        public void DexHabi_BuscaEnLaListaYVuelvePorElMenuDelHistorial()
+        {
+            Enciclo enciclo = Programa.Iniciar();
+            DexHabi dex = Programa.Abrir<DexHabi>(enciclo, "Enciclopedia", "Dex Habilidades");
+            Assert.Equal("Espesura\r\n(Overgrow)", Programa.Texto(dex, "label1_2"));
+
+            Programa.Control<Button>(dex, "button_1").PerformClick();
+            TextBox buscar = Programa.Control<TextBox>(dex, "textBox_1");
+            Assert.True(buscar.Visible);
+            buscar.Text = "pressure";
+            Programa.Tecla(buscar, Keys.Return);
+            Assert.Equal("N° 4", Programa.Texto(dex, "label1_1"));
+            Assert.Equal("Presión\r\n(Pressure)", Programa.Texto(dex, "label1_2"));
+
+            // The back drop-down lists the history newest first; picking an entry goes back to it.
+            Programa.Control<Button>(dex, "button_6").PerformClick();
+            ToolStripItem[] historial = buscar.ContextMenuStrip.Items.Cast<ToolStripItem>().ToArray();
+            Assert.Equal(new[] { "4 - Presión", "1 - Espesura" }, historial.Select(item => item.Text));
+            historial[1].PerformClick();
+            Assert.Equal("Espesura\r\n(Overgrow)", Programa.Texto(dex, "label1_2"));
+            Assert.True(Programa.Control<Button>(dex, "button_5").Enabled);
+        }
+    }
+}
