@@ -16,6 +16,7 @@ namespace Enciclopedia_Pokemon___Talbezo
 
         private MenuStrip menuStripEnciclo;
         private ToolStripMenuItem enciclopediaToolStripMenuItem;
+        private ToolStripMenuItem dexMovimientosToolStripMenuItem;
         private ToolStripMenuItem dexObjetosToolStripMenuItem;
         private ToolStripMenuItem dexHabilidadesToolStripMenuItem;
         private ToolStripMenuItem herramientasToolStripMenuItem;
@@ -40,6 +41,7 @@ namespace Enciclopedia_Pokemon___Talbezo
         public TipoEvolucion[] TiposEvolucion;
         public ReferenciaMoviEnse[] ReferenciasMoviEnse;
 
+        private DexMovi dexMovi;
         private DexObje dexObje;
         private DexHabi dexHabi;
         private EvaluPoke evaluPoke;
@@ -59,6 +61,7 @@ namespace Enciclopedia_Pokemon___Talbezo
         {
             this.menuStripEnciclo = new MenuStrip();
             this.enciclopediaToolStripMenuItem = new ToolStripMenuItem();
+            this.dexMovimientosToolStripMenuItem = new ToolStripMenuItem();
             this.dexObjetosToolStripMenuItem = new ToolStripMenuItem();
             this.dexHabilidadesToolStripMenuItem = new ToolStripMenuItem();
             this.herramientasToolStripMenuItem = new ToolStripMenuItem();
@@ -81,10 +84,14 @@ namespace Enciclopedia_Pokemon___Talbezo
             // enciclopediaToolStripMenuItem
             // 
             this.enciclopediaToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] {
+            this.dexMovimientosToolStripMenuItem,
             this.dexObjetosToolStripMenuItem,
             this.dexHabilidadesToolStripMenuItem});
             this.enciclopediaToolStripMenuItem.Name = "enciclopediaToolStripMenuItem";
             this.enciclopediaToolStripMenuItem.Text = "Enciclopedia";
+            this.dexMovimientosToolStripMenuItem.Name = "dexMovimientosToolStripMenuItem";
+            this.dexMovimientosToolStripMenuItem.Text = "Dex Movimientos";
+            this.dexMovimientosToolStripMenuItem.Click += new EventHandler(this.dexMovimientosToolStripMenuItem_Click);
             this.dexObjetosToolStripMenuItem.Name = "dexObjetosToolStripMenuItem";
             this.dexObjetosToolStripMenuItem.Text = "Dex Objetos";
             this.dexObjetosToolStripMenuItem.Click += new EventHandler(this.dexObjetosToolStripMenuItem_Click);
@@ -216,6 +223,11 @@ namespace Enciclopedia_Pokemon___Talbezo
             pantalla.Activate();
         }
 
+        private DexMovi DexMovi_()
+        {
+            return this.dexMovi ?? (this.dexMovi = new DexMovi(Properties.Settings.Default.stt_Enciclo1, this.Movimientos) { Owner = this });
+        }
+
         private DexObje DexObje_()
         {
             return this.dexObje ?? (this.dexObje = new DexObje(Properties.Settings.Default.stt_Enciclo1, this.Movimientos, this.Objetos, this.ReferenciasMoviEnse) { Owner = this });
@@ -224,6 +236,17 @@ namespace Enciclopedia_Pokemon___Talbezo
         private DexHabi DexHabi_()
         {
             return this.dexHabi ?? (this.dexHabi = new DexHabi(Properties.Settings.Default.stt_Enciclo1, this.Habilidades) { Owner = this });
+        }
+
+        /// <summary>
+        /// Muestra la Dex Movimientos en el movimiento indicado, como lo hace su propia navegación.
+        /// </summary>
+        public void MostrarDexMoviCon_(int numeMovi)
+        {
+            DexMovi dex = this.DexMovi_();
+            this.Mostrar(dex);
+            dex.AgregarAlHistorial(numeMovi);
+            dex.MostrarDescripcion(numeMovi);
         }
 
         /// <summary>
@@ -246,6 +269,11 @@ namespace Enciclopedia_Pokemon___Talbezo
             this.Mostrar(dex);
             dex.AgregarAlHistorial(numeObje);
             dex.MostrarDescripcion(numeObje);
+        }
+
+        private void dexMovimientosToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.Mostrar(this.DexMovi_());
         }
 
         private void dexObjetosToolStripMenuItem_Click(object sender, EventArgs e)
@@ -277,6 +305,7 @@ namespace Enciclopedia_Pokemon___Talbezo
                 dex.Owner = null;
                 dex.Dispose();
             }
+            this.dexMovi = null;
             this.dexObje = null;
             this.dexHabi = null;
         }

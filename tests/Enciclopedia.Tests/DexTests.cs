@@ -48,5 +48,25 @@ namespace Enciclopedia_Pokemon___Talbezo.Tests
             Assert.Equal("Espesura\r\n(Overgrow)", Programa.Texto(dex, "label1_2"));
             Assert.True(Programa.Control<Button>(dex, "button_5").Enabled);
         }
+
+        [Fact]
+        public void DexMovi_SeAbreDelMenuYEnElMovimientoPedido()
+        {
+            Enciclo enciclo = Programa.Iniciar();
+            DexMovi dex = Programa.Abrir<DexMovi>(enciclo, "Enciclopedia", "Dex Movimientos");
+            Assert.Equal("Destructor\r\n(Pound)", Programa.Texto(dex, "label1_2"));
+            Assert.Equal("Número   :   1 - 17     (1 de 17)", Programa.Texto(dex, "label_1"));
+
+            enciclo.MostrarDexMoviCon_(10);
+            Assert.Same(dex, enciclo.OwnedForms.OfType<DexMovi>().Single());
+            Assert.Equal("N° 10", Programa.Texto(dex, "label1_1"));
+            Assert.Equal("Terremoto\r\n(Earthquake)", Programa.Texto(dex, "label1_2"));
+            Programa.Control<Button>(dex, "button_2").PerformClick();
+            Assert.Equal("Hoja Aguda\r\n(Leaf Blade)", Programa.Texto(dex, "label1_2"));
+
+            Programa.Control<Button>(dex, "button_6").PerformClick();
+            Assert.Equal(new[] { "9 - Hoja Aguda", "10 - Terremoto", "1 - Destructor" },
+                Programa.Control<TextBox>(dex, "textBox_1").ContextMenuStrip.Items.Cast<ToolStripItem>().Select(item => item.Text));
+        }
     }
 }
