@@ -14,6 +14,309 @@ namespace Enciclopedia_Pokemon___Talbezo
         /// </summary>
         readonly string[] Aux = {"R.Z.E.Rf.Vh.", "R.Z.E.", "Rf.Vh.", "E.Rf.Vh.", "E(FreBat)\r\nRf.Vh.", "E", "E(FreBat)"};
         private string stringAux = string.Empty;
+        private void InitializeComponentDexPoke()
+        {
+            AjustarForm();
+
+            controlDescripcion.BringToFront();
+
+            if (stt_Enciclo1)
+            {
+                imageList.Images.Add(new Bitmap(1, 1));
+                // Image index i is creature index i; slot 0 is a placeholder.
+                for (int i = 1; i < Pokemons.Length; i++)
+                {
+                    imageList.Images.Add(Image.FromFile(Application.StartupPath + "/" + ImagenesPokeIcon.Get(i)));
+                }
+            }
+            else
+            {
+                controlLista.LargeImageList.Dispose();
+                controlLista.View = View.Tile;
+                controlLista.TileSize = new Size(76, 76);
+            }
+
+            controlListaItems = new ListViewItem[Pokemons.Length];
+            controlListaItems[0] = new ListViewItem();
+            for (int i = 1; i < Pokemons.Length; i++)
+            {
+                if (stt_Enciclo1)
+                {
+                    controlListaItems[i] = new ListViewItem(Pokemons[i].Nombr + "\r\n(" + Pokemons[i].Numer[0] + ")", i);
+                }
+                else
+                {
+                    controlListaItems[i] = new ListViewItem(Pokemons[i].Nombr + " _ (" + Pokemons[i].Numer[0] + ")", i);
+                }
+                // The name is the creature index as text, which the list lookups and the history
+                // menus read back.
+                controlListaItems[i].Name = i.ToString();
+            }
+
+            // Mono sizes an AutoSize FlowLayoutPanel as one row, without wrapping it at its
+            // MaximumSize as Windows does, and wraps a row that fills that width exactly: the
+            // wrapped height is kept as the minimum, and the STATs row, exactly as wide as its
+            // maximum, is not wrapped.
+            flowLayoutPanel.Layout += delegate
+            {
+                flowLayoutPanel.MinimumSize = new Size(0, flowLayoutPanel.GetPreferredSize(flowLayoutPanel.MaximumSize).Height);
+            };
+            flowLayoutPanel2.WrapContents = false;
+
+            // One label a game for the descriptions and the areas.
+            for (int i = 0; i < 5; i++)
+            {
+                tabControl1o1o1.TabPages[i].Controls.Add(new Label() { Dock = DockStyle.Fill });
+                tabControl1o1o2.TabPages[i].Controls.Add(new Label() { Dock = DockStyle.Fill });
+            }
+
+            // The sections shown and their menu checks are those the menu handlers saved.
+            másDatosToolStripMenuItem.Checked = groupBox2.Visible = Properties.Settings.Default.stt_DexPoke1;
+            movimientosToolStripMenuItem.Checked = groupBox3.Visible = Properties.Settings.Default.sttl_DexPoke2;
+            líneaEvolutivaToolStripMenuItem.Checked = groupBox4.Visible = Properties.Settings.Default.stt_DexPoke3;
+            combinaciónDeTiposToolStripMenuItem.Checked = groupBox5.Visible = Properties.Settings.Default.stt_DexPoke4;
+            baseToolStripMenuItem.Checked = groupBox6.Visible = Properties.Settings.Default.stt_DexPoke5;
+            esfuerzoToolStripMenuItem.Checked = groupBox7.Visible = Properties.Settings.Default.stt_DexPoke6;
+            sTATsToolStripMenuItem.Checked = baseToolStripMenuItem.Checked || esfuerzoToolStripMenuItem.Checked;
+            // Visible reads false for every control until the form is shown, so the checks are read.
+            flowLayoutPanel1.Visible = líneaEvolutivaToolStripMenuItem.Checked || combinaciónDeTiposToolStripMenuItem.Checked;
+            panelo1.Visible = flowLayoutPanel2.Visible = baseToolStripMenuItem.Checked || esfuerzoToolStripMenuItem.Checked;
+            AjustarForm();
+
+            OrdenarPor_(1, 1, 386, false, null);
+        }
+
+        public override void MostrarDescripcion(int numeItem)
+        {
+            base.MostrarDescripcion(numeItem);
+            MostrarPokemon(numeItem);
+        }
+
+        private void MostrarPokemon(int numePoke)
+        {
+            Pokemon pokemon = Pokemons[numePoke];
+
+            MostrarPoke_DatosPokeDex(numePoke, pokemon);
+            MostrarPoke_MasDatos(pokemon);
+            MostrarPoke_Movimientos(pokemon);
+            MostrarPoke_LineaEvolutiva(numePoke, pokemon);
+            MostrarPoke_CombinacionTipos(pokemon);
+            MostrarPoke_STATs(numePoke, pokemon);
+            GC.Collect();
+        }
+
+        private void MostrarPoke_DatosPokeDex(int numePoke, Pokemon Pokemon)
+        {
+            pictureBox1_1.Image = Image.FromFile(Application.StartupPath + "/" + ImagenesPokeFren.Get(numePoke));
+            pictureBox1_2.Image = Image.FromFile(Application.StartupPath + "/" + ImagenesPokeHuell.Get(numePoke));
+            label1_1.Text = "N° " + Pokemon.Numer[0];
+            label1_2.Text = Pokemon.Nombr;
+            label1_3.Text = Pokemon.Espec[0] + " (" + Pokemon.Espec[1] + ")";
+            // Height and weight are stored in tenths.
+            label1_4.Text = Pokemon.Altur * 0.1 + " m.";
+            label1_5.Text = Pokemon.Peso * 0.1 + " Kg.";
+            for (int i = 0; i < 5; i++)
+            {
+                tabControl1o1o1.TabPages[i].Controls[0].Text = Pokemon.Descr[i];
+                tabControl1o1o2.TabPages[i].Controls[0].Text = Pokemon.Area[i];
+            }
+        }
+
+        private void MostrarPoke_MasDatos(Pokemon Pokemon)
+        {
+            pictureBox2_1.Image = Image.FromFile(Application.StartupPath + "/" + ImagenesTipo.Get(Pokemon.Tipo[0]));
+            pictureBox2_2.Image = Image.FromFile(Application.StartupPath + "/" + ImagenesTipo.Get(Pokemon.Tipo[1]));
+            // The labels' Name is the ability or item index that their double-click opens; an
+            // empty slot (0) is disabled.
+            Label[] labels = { label2_1, label2_2 };
+            for (int i = 0; i < 2; i++)
+            {
+                labels[i].Name = Pokemon.Habil[i].ToString();
+                labels[i].Text = Habilidades[Pokemon.Habil[i]].Nombr[0];
+                labels[i].Enabled = 0 != Pokemon.Habil[i];
+            }
+            label2_3.Text = "(M)" + Generos[Pokemon.Gener].Relac[0] + ":(H)" + Generos[Pokemon.Gener].Relac[1];
+            label2_4.Text = GruposHuevo[Pokemon.GruHue[0]].Nombr[0];
+            label2_5.Text = GruposHuevo[Pokemon.GruHue[1]].Nombr[0];
+            label2_6.Text = (PasosEclosion[Pokemon.PasEcl].PasEcl * 256) + "-C" + PasosEclosion[Pokemon.PasEcl].PasEcl;
+            labels = new Label[] { label2_7, label2_8 };
+            for (int i = 0; i < 2; i++)
+            {
+                labels[i].Name = Pokemon.Objet[i][0].ToString();
+                labels[i].Text = 0 == Pokemon.Objet[i][0] ? "---" : Objetos[Pokemon.Objet[i][0]].Nombr[0] + "\r\n(" + Pokemon.Objet[i][1] + "%)";
+                labels[i].Enabled = 0 != Pokemon.Objet[i][0];
+            }
+            label2_9.Text = Crecimientos[Pokemon.Creci].Nombr[0];
+            label2_10.Text = Pokemon.Exper.ToString();
+            label2_11.Text = Pokemon.Captu.ToString();
+            label2_12.Text = Pokemon.Felic.ToString();
+        }
+
+        /// <summary>
+        /// Fills the four move pages. Element 0 of each list is not a move; in the level list a 0
+        /// entry further on starts the Rf.Vh. list. Each move takes two rows, the first named with
+        /// the move index.
+        /// </summary>
+        private void MostrarPoke_Movimientos(Pokemon Pokemon)
+        {
+            ListView listView = listView3o1o1_1;
+            LlenarLista(listView3o1o1_1, null, null);
+            LlenarLista(listView3o1o1_2, null, null);
+            for (int j = 1; j < Pokemon.MovNiv[1].Length; j++)
+            {
+                if (0 == Pokemon.MovNiv[1][j])
+                {
+                    listView = listView3o1o1_2;
+                }
+                else
+                {
+                    LlenarLista(listView, Pokemon.MovNiv[1][j], "Nv. " + Pokemon.MovNiv[0][j]);
+                }
+            }
+            LlenarLista(listView3o1o2, null, null);
+            for (int j = 1; j < Pokemon.MovEns.Length; j++)
+            {
+                LlenarLista(listView3o1o2, ReferenciasMoviEnse[Pokemon.MovEns[j]].RefMovEns,
+                    50 < Pokemon.MovEns[j] ? "MO" + (Pokemon.MovEns[j] - 50).ToString("00") : "MT" + Pokemon.MovEns[j].ToString("00"));
+            }
+            LlenarLista(listView3o1o3, null, null);
+            for (int j = 1; j < Pokemon.MovEnsTut.Length; j++)
+            {
+                LlenarLista(listView3o1o3, ReferenciasMoviEnse[Pokemon.MovEnsTut[j] + 58].RefMovEns, "Tutor");
+            }
+            // An evolved creature's breeding list (MovCri[0] == 0) is that of creature MovCri[1].
+            ushort[] movCri = (0 == Pokemon.MovCri.Length || 0 != Pokemon.MovCri[0]) ? Pokemon.MovCri : Pokemons[Pokemon.MovCri[1]].MovCri;
+            LlenarLista(listView3o1o4, null, null);
+            for (int j = 1; j < movCri.Length; j++)
+            {
+                LlenarLista(listView3o1o4, movCri[j], null);
+            }
+        }
+
+        /// <summary>
+        /// Adds the two rows of a move to the list and fits the list's height to its rows; with no
+        /// move it empties the list.
+        /// </summary>
+        private void LlenarLista(ListView listView, int? numeMovi, string detalle)
+        {
+            if (null == numeMovi)
+            {
+                listView.Items.Clear();
+            }
+            else
+            {
+                string[] fila1 = { string.Empty, detalle, Movimientos[(int)numeMovi].Nombr[0] };
+                string[] fila2 = { string.Empty, string.Empty, "(" + Movimientos[(int)numeMovi].Nombr[1] + ")" };
+                if (null == detalle)
+                {
+                    fila1 = new string[] { string.Empty, Movimientos[(int)numeMovi].Nombr[0] };
+                    fila2 = new string[] { string.Empty, "(" + Movimientos[(int)numeMovi].Nombr[1] + ")" };
+                }
+                listView.Items.Add(new ListViewItem(fila1) { Name = numeMovi.ToString() });
+                listView.Items.Add(new ListViewItem(fila2));
+            }
+            listView.Height = 20 + (0 == listView.Items.Count ? 0 : listView.Items.Count * listView.GetItemRect(0).Height);
+        }
+
+        /// <summary>
+        /// Builds the evolution line into panel4: for each creature of LinEvo[0], how it evolves
+        /// (TiposEvolucion[LinEvo[1]]), its icon and its first type.
+        /// </summary>
+        private void MostrarPoke_LineaEvolutiva(int numePoke, Pokemon Pokemon)
+        {
+            panel4.Controls.Clear();
+            int cantidad = Pokemon.LinEvo[0].Length;
+            labelLineEvol = new Label[cantidad];
+            pictureBoxLineEvol_Poke = new PictureBox[cantidad];
+            pictureBoxLineEvol_Tipo = new PictureBox[cantidad];
+            for (int k = 0; k < cantidad; k++)
+            {
+                int numero = int.Parse(Pokemon.LinEvo[0][k]);
+                labelLineEvol[k] = new Label()
+                {
+                    Location = new Point(45, 17 + 40 * k),
+                    Size = new Size(250, 15),
+                    Text = (0 == k ? string.Empty : "▼ " + TiposEvolucion[int.Parse(Pokemon.LinEvo[1][k])].Tipo + " - ") + Pokemons[numero].Nombr
+                };
+                pictureBoxLineEvol_Poke[k] = new PictureBox()
+                {
+                    Location = new Point(5, 8 + 40 * k),
+                    Size = new Size(32, 32),
+                    SizeMode = PictureBoxSizeMode.Zoom,
+                    Name = numero + "|" + (0 == k ? Pokemons[numero].Nombr : TiposEvolucion[int.Parse(Pokemon.LinEvo[1][k])].Descr),
+                    Image = Image.FromFile(Application.StartupPath + "/" + ImagenesPokeIcon.Get(numero))
+                };
+                pictureBoxLineEvol_Poke[k].MouseEnter += new EventHandler(pictureBoxLineEvol_Poke_MouseEnter);
+                pictureBoxLineEvol_Poke[k].MouseLeave += new EventHandler(pictureBoxLineEvol_Poke_MouseLeave);
+                pictureBoxLineEvol_Poke[k].DoubleClick += new EventHandler(pictureBoxLineEvol_Poke_DoubleClick);
+                pictureBoxLineEvol_Tipo[k] = new PictureBox()
+                {
+                    Location = new Point(300, 17 + 40 * k),
+                    Size = new Size(32, 14),
+                    Image = Image.FromFile(Application.StartupPath + "/" + ImagenesTipo.Get(Pokemons[numero].Tipo[0]))
+                };
+                if (numero == numePoke)
+                {
+                    labelLineEvol[k].Font = new Font(labelLineEvol[k].Font, FontStyle.Bold);
+                    // 1-based position of the shown creature, which groupBox4_VisibleChanged
+                    // scrolls to.
+                    labelLineEvol[0].Tag = k + 1;
+                }
+                panel4.Controls.AddRange(new Control[] { labelLineEvol[k], pictureBoxLineEvol_Poke[k], pictureBoxLineEvol_Tipo[k] });
+            }
+        }
+
+        /// <summary>
+        /// Draws the type chart: in defence, the multiplier each attacking type gets against this
+        /// creature's types; in attack, each of its types against every type. Efica is in tenths.
+        /// </summary>
+        private void MostrarPoke_CombinacionTipos(Pokemon Pokemon)
+        {
+            pictureBox5_3.Image = pictureBox5_5.Image = Image.FromFile(Application.StartupPath + "/" + ImagenesTipo.Get(Pokemon.Tipo[0]));
+            pictureBox5_4.Image = pictureBox5_6.Image = Image.FromFile(Application.StartupPath + "/" + ImagenesTipo.Get(Pokemon.Tipo[1]));
+            double[] defensa = new double[Tipos.Length - 1];
+            double[][] ataque = { new double[Tipos.Length - 1], new double[Tipos.Length - 1] };
+            for (int t = 1; t < Tipos.Length; t++)
+            {
+                defensa[t - 1] = Eficacia(t, Pokemon.Tipo[0]) * Eficacia(t, Pokemon.Tipo[1]);
+                ataque[0][t - 1] = Eficacia(Pokemon.Tipo[0], t);
+                ataque[1][t - 1] = 0 == Pokemon.Tipo[1] ? double.NaN : Eficacia(Pokemon.Tipo[1], t);
+            }
+            pictureBox5_1.Image = DibujarTabla(pictureBox5_1.Size, new double[][] { defensa });
+            pictureBox5_2.Image = DibujarTabla(pictureBox5_2.Size, ataque);
+        }
+
+        /// <summary>
+        /// Multiplier of an attack of type ataque against type defensa; no type (0) counts as 1.
+        /// </summary>
+        private double Eficacia(int ataque, int defensa)
+        {
+            return 0 == defensa ? 1 : Tipos[ataque].Efica[defensa - 1] / 10.0;
+        }
+
+        private Image DibujarTabla(Size tamaño, double[][] filas)
+        {
+            Bitmap tabla = new Bitmap(tamaño.Width, tamaño.Height);
+            int ancho = tamaño.Width / (Tipos.Length - 1);
+            int alto = tamaño.Height / (filas.Length + 1);
+            using (Graphics g = Graphics.FromImage(tabla))
+            using (Font fuente = new Font("Arial", 6.75f))
+            {
+                for (int t = 1; t < Tipos.Length; t++)
+                {
+                    g.DrawString(Tipos[t].Nombr[0].Substring(0, Math.Min(3, Tipos[t].Nombr[0].Length)), fuente, Brushes.Black, (t - 1) * ancho, 0);
+                    for (int f = 0; f < filas.Length; f++)
+                    {
+                        if (!double.IsNaN(filas[f][t - 1]))
+                        {
+                            g.DrawString("x" + filas[f][t - 1], fuente, 1 < filas[f][t - 1] ? Brushes.Red : (1 > filas[f][t - 1] ? Brushes.Blue : Brushes.Black), (t - 1) * ancho, (f + 1) * alto);
+                        }
+                    }
+                }
+            }
+            return tabla;
+        }
+
         /// <summary>
         /// Buscar Mostrar Sintetizar y Formatear los Datos de características de un Pokémon
         /// </summary>

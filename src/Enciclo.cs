@@ -16,6 +16,7 @@ namespace Enciclopedia_Pokemon___Talbezo
 
         private MenuStrip menuStripEnciclo;
         private ToolStripMenuItem enciclopediaToolStripMenuItem;
+        private ToolStripMenuItem dexPokemonsToolStripMenuItem;
         private ToolStripMenuItem dexMovimientosToolStripMenuItem;
         private ToolStripMenuItem dexObjetosToolStripMenuItem;
         private ToolStripMenuItem dexHabilidadesToolStripMenuItem;
@@ -41,6 +42,7 @@ namespace Enciclopedia_Pokemon___Talbezo
         public TipoEvolucion[] TiposEvolucion;
         public ReferenciaMoviEnse[] ReferenciasMoviEnse;
 
+        private DexPoke dexPoke;
         private DexMovi dexMovi;
         private DexObje dexObje;
         private DexHabi dexHabi;
@@ -61,6 +63,7 @@ namespace Enciclopedia_Pokemon___Talbezo
         {
             this.menuStripEnciclo = new MenuStrip();
             this.enciclopediaToolStripMenuItem = new ToolStripMenuItem();
+            this.dexPokemonsToolStripMenuItem = new ToolStripMenuItem();
             this.dexMovimientosToolStripMenuItem = new ToolStripMenuItem();
             this.dexObjetosToolStripMenuItem = new ToolStripMenuItem();
             this.dexHabilidadesToolStripMenuItem = new ToolStripMenuItem();
@@ -84,11 +87,15 @@ namespace Enciclopedia_Pokemon___Talbezo
             // enciclopediaToolStripMenuItem
             // 
             this.enciclopediaToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] {
+            this.dexPokemonsToolStripMenuItem,
             this.dexMovimientosToolStripMenuItem,
             this.dexObjetosToolStripMenuItem,
             this.dexHabilidadesToolStripMenuItem});
             this.enciclopediaToolStripMenuItem.Name = "enciclopediaToolStripMenuItem";
             this.enciclopediaToolStripMenuItem.Text = "Enciclopedia";
+            this.dexPokemonsToolStripMenuItem.Name = "dexPokemonsToolStripMenuItem";
+            this.dexPokemonsToolStripMenuItem.Text = "Dex Pokemons";
+            this.dexPokemonsToolStripMenuItem.Click += new EventHandler(this.dexPokemonsToolStripMenuItem_Click);
             this.dexMovimientosToolStripMenuItem.Name = "dexMovimientosToolStripMenuItem";
             this.dexMovimientosToolStripMenuItem.Text = "Dex Movimientos";
             this.dexMovimientosToolStripMenuItem.Click += new EventHandler(this.dexMovimientosToolStripMenuItem_Click);
@@ -271,6 +278,13 @@ namespace Enciclopedia_Pokemon___Talbezo
             dex.MostrarDescripcion(numeObje);
         }
 
+        private void dexPokemonsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.Mostrar(this.dexPoke ?? (this.dexPoke = new DexPoke(this, Properties.Settings.Default.stt_Enciclo1, this.Pokemons, this.Movimientos,
+                this.Objetos, this.Habilidades, this.Tipos, this.Generos, this.GruposHuevo, this.PasosEclosion, this.Crecimientos, this.Colores,
+                this.Habitats, this.TiposEvolucion, this.ReferenciasMoviEnse) { Owner = this }));
+        }
+
         private void dexMovimientosToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.Mostrar(this.DexMovi_());
@@ -305,6 +319,7 @@ namespace Enciclopedia_Pokemon___Talbezo
                 dex.Owner = null;
                 dex.Dispose();
             }
+            this.dexPoke = null;
             this.dexMovi = null;
             this.dexObje = null;
             this.dexHabi = null;

@@ -36,12 +36,12 @@ namespace Enciclopedia_Pokemon___Talbezo.Tests
         /// <summary>Clicks the menu item reached by the given texts.</summary>
         public static void Menu(Form form, params string[] ruta)
         {
-            ToolStripItemCollection items = form.MainMenuStrip.Items;
-            ToolStripMenuItem item = null;
-            foreach (string texto in ruta)
+            // The form's first menu strip that has the first text (DexPoke shows its own strip
+            // before the base one).
+            ToolStripMenuItem item = form.Controls.OfType<MenuStrip>().SelectMany(m => m.Items.OfType<ToolStripMenuItem>()).First(i => i.Text == ruta[0]);
+            foreach (string texto in ruta.Skip(1))
             {
-                item = items.OfType<ToolStripMenuItem>().Single(i => i.Text == texto);
-                items = item.DropDownItems;
+                item = item.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == texto);
             }
             item.PerformClick();
         }
@@ -57,15 +57,48 @@ namespace Enciclopedia_Pokemon___Talbezo.Tests
             return (T)padre.Controls.Find(nombre, true).Single();
         }
 
+        /// <summary>A control by its field, for those whose Name the program rewrites.</summary>
+        public static T Campo<T>(Form form, string campo)
+        {
+            return (T)form.GetType().GetField(campo, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
         public static string Texto(Control padre, string nombre)
         {
             return Control<Control>(padre, nombre).Text;
+        }
+
+        /// <summary>
+        /// Runs abrir, which shows a modal dialog, and uses the dialog from inside its message loop.
+        /// </summary>
+        public static void Dialogo<T>(Action abrir, Action<T> usar) where T : Form
+        {
+            Timer timer = new Timer() { Interval = 50 };
+            timer.Tick += delegate
+            {
+                T dialogo = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (null != dialogo)
+                {
+                    timer.Stop();
+                    usar(dialogo);
+                }
+            };
+            timer.Start();
+            abrir();
+            timer.Dispose();
         }
 
         /// <summary>Raises a control event (Enter, Leave, Click...) as Windows Forms does.</summary>
         public static void Evento(Control control, string evento)
         {
             Invocar(control, "On" + evento, EventArgs.Empty);
+        }
+
+        /// <summary>Presses a menu shortcut on the form.</summary>
+        public static bool Atajo(Form form, Keys teclas)
+        {
+            return (bool)typeof(Form).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(form, new object[] { Message.Create(form.Handle, 0x100, IntPtr.Zero, IntPtr.Zero), teclas });
         }
 
         public static void Tecla(Control control, Keys tecla)
