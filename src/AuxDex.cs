@@ -50,8 +50,8 @@ namespace Enciclopedia_Pokemon___Talbezo
             this.label_1 = new Label() { Location = new Point(12, 15), Size = new Size(50, 15), Text = "Desde" };
             this.label_2 = new Label() { Location = new Point(12, 45), Size = new Size(50, 15), Text = "Hasta" };
             this.checkBoxSobreordenar = new CheckBox() { Location = new Point(12, 105), Size = new Size(260, 20), Text = "Sólo sobre la lista actual", Name = "checkBoxSobreordenar" };
-            this.buttonAceptar = new Button() { Location = new Point(116, 135), Size = new Size(75, 23), Text = "Aceptar", Name = "buttonAceptar" };
-            this.buttonCancelar = new Button() { Location = new Point(197, 135), Size = new Size(75, 23), Text = "Cancelar", Name = "buttonCancelar", DialogResult = DialogResult.Cancel };
+            this.buttonAceptar = new Button() { Location = new Point(162, 135), Size = new Size(75, 23), Text = "Aceptar", Name = "buttonAceptar" };
+            this.buttonCancelar = new Button() { Location = new Point(243, 135), Size = new Size(75, 23), Text = "Cancelar", Name = "buttonCancelar", DialogResult = DialogResult.Cancel };
             this.buttonAceptar.Click += new EventHandler(this.buttonAceptar_Click);
             this.Controls.AddRange(new Control[] { this.label_1, this.label_2, this.checkBoxSobreordenar, this.buttonAceptar, this.buttonCancelar });
 
@@ -94,7 +94,7 @@ namespace Enciclopedia_Pokemon___Talbezo
             }
 
             this.AcceptButton = this.buttonAceptar;
-            this.ClientSize = new Size(284, 170);
+            this.ClientSize = new Size(330, 170);
             this.Name = "AuxDex";
             this.Text = "Ordenar por... " + Criterios[this.porCualMetodo];
         }
@@ -166,7 +166,7 @@ namespace Enciclopedia_Pokemon___Talbezo
             }
             else
             {
-                this.label_1.Text = Criterios[this.porCualMetodo];
+                this.label_1.Text = "Elegir";
                 this.label_2.Visible = false;
             }
         }
@@ -179,7 +179,7 @@ namespace Enciclopedia_Pokemon___Talbezo
             this.checkBoxCuales = new CheckBox[nombres.Length];
             for (int i = 0; i < nombres.Length; i++)
             {
-                this.checkBoxCuales[i] = new CheckBox() { Name = "checkBoxCuales_" + i, Text = nombres[i], Checked = true, Location = new Point(12 + 44 * i, 75), Size = new Size(44, 20) };
+                this.checkBoxCuales[i] = new CheckBox() { Name = "checkBoxCuales_" + i, Text = nombres[i], Checked = true, Location = new Point(12 + 52 * i, 75), Size = new Size(52, 20) };
                 this.checkBoxCuales[i].CheckedChanged += new EventHandler(this.checkBoxCuales_CheckedChanged);
             }
             this.Controls.AddRange(this.checkBoxCuales);
