@@ -23,6 +23,7 @@ namespace Enciclopedia_Pokemon___Talbezo
         private ToolStripMenuItem herramientasToolStripMenuItem;
         private ToolStripMenuItem evaluadorDePokemonToolStripMenuItem;
         private ToolStripMenuItem evaluadorDePoderOcultoToolStripMenuItem;
+        private ToolStripMenuItem editorDePokemonToolStripMenuItem;
         private ToolStripMenuItem opcionesToolStripMenuItem;
         private ToolStripMenuItem listasConIconosToolStripMenuItem;
         private Label label1;
@@ -41,6 +42,12 @@ namespace Enciclopedia_Pokemon___Talbezo
         public Habitat[] Habitats;
         public TipoEvolucion[] TiposEvolucion;
         public ReferenciaMoviEnse[] ReferenciasMoviEnse;
+        public Lugar[] Lugares;
+        public Cinta[] Cintas;
+        public RefeSistePoke RefeSistePoke;
+        public RefeSisteMovi RefeSisteMovi;
+        public RefeSisteObje RefeSisteObje;
+        public RefeSisteHabi RefeSisteHabi;
 
         private DexPoke dexPoke;
         private DexMovi dexMovi;
@@ -48,6 +55,7 @@ namespace Enciclopedia_Pokemon___Talbezo
         private DexHabi dexHabi;
         private EvaluPoke evaluPoke;
         private EvaluPdOc evaluPdOc;
+        private EditorPoke editorPoke;
 
         #endregion VARIABLES
 
@@ -70,6 +78,7 @@ namespace Enciclopedia_Pokemon___Talbezo
             this.herramientasToolStripMenuItem = new ToolStripMenuItem();
             this.evaluadorDePokemonToolStripMenuItem = new ToolStripMenuItem();
             this.evaluadorDePoderOcultoToolStripMenuItem = new ToolStripMenuItem();
+            this.editorDePokemonToolStripMenuItem = new ToolStripMenuItem();
             this.opcionesToolStripMenuItem = new ToolStripMenuItem();
             this.listasConIconosToolStripMenuItem = new ToolStripMenuItem();
             this.label1 = new Label();
@@ -110,7 +119,8 @@ namespace Enciclopedia_Pokemon___Talbezo
             // 
             this.herramientasToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] {
             this.evaluadorDePokemonToolStripMenuItem,
-            this.evaluadorDePoderOcultoToolStripMenuItem});
+            this.evaluadorDePoderOcultoToolStripMenuItem,
+            this.editorDePokemonToolStripMenuItem});
             this.herramientasToolStripMenuItem.Name = "herramientasToolStripMenuItem";
             this.herramientasToolStripMenuItem.Text = "Herramientas";
             this.evaluadorDePokemonToolStripMenuItem.Name = "evaluadorDePokemonToolStripMenuItem";
@@ -119,6 +129,9 @@ namespace Enciclopedia_Pokemon___Talbezo
             this.evaluadorDePoderOcultoToolStripMenuItem.Name = "evaluadorDePoderOcultoToolStripMenuItem";
             this.evaluadorDePoderOcultoToolStripMenuItem.Text = "Evaluador de Poder Oculto";
             this.evaluadorDePoderOcultoToolStripMenuItem.Click += new EventHandler(this.evaluadorDePoderOcultoToolStripMenuItem_Click);
+            this.editorDePokemonToolStripMenuItem.Name = "editorDePokemonToolStripMenuItem";
+            this.editorDePokemonToolStripMenuItem.Text = "Editor de Pokemon";
+            this.editorDePokemonToolStripMenuItem.Click += new EventHandler(this.editorDePokemonToolStripMenuItem_Click);
             // 
             // opcionesToolStripMenuItem
             // 
@@ -189,6 +202,20 @@ namespace Enciclopedia_Pokemon___Talbezo
             return entradas;
         }
 
+        /// <summary>
+        /// Los números internos del juego de una tabla (RefeSiste*.txt): el de cada índice, 0 sin línea.
+        /// </summary>
+        private static int[] Referencias(string tabla)
+        {
+            string[][][] filas = Leer(tabla);
+            int[] numeros = new int[filas.Max(fila => int.Parse(fila[0][0])) + 1];
+            foreach (string[][] fila in filas)
+            {
+                numeros[int.Parse(fila[0][0])] = int.Parse(fila[1][0]);
+            }
+            return numeros;
+        }
+
         private static byte[] B(string[] valores)
         {
             return valores.Select(byte.Parse).ToArray();
@@ -218,6 +245,12 @@ namespace Enciclopedia_Pokemon___Talbezo
             this.Pokemons = Tabla("Pokemons", f => new Pokemon(U(f[0]), f[1], f[2], f[3], B(f[4]),
                 new ushort[][] { U(f[5]), U(f[6]) }, B(f[7]), B(f[8]), new ushort[][] { U(f[9]), U(f[10]) },
                 B(f[11]), B(f[12]), U(f[13]), new string[][] { f[14], f[15] }));
+            this.Lugares = Tabla("Lugares", f => new Lugar(f[0]));
+            this.Cintas = Tabla("Cintas", f => new Cinta(f[0][0]));
+            this.RefeSistePoke = new RefeSistePoke(Referencias("RefeSistePoke"));
+            this.RefeSisteMovi = new RefeSisteMovi(Referencias("RefeSisteMovi"));
+            this.RefeSisteObje = new RefeSisteObje(Referencias("RefeSisteObje"));
+            this.RefeSisteHabi = new RefeSisteHabi(Referencias("RefeSisteHabi"));
         }
 
         #endregion Datos
@@ -278,11 +311,27 @@ namespace Enciclopedia_Pokemon___Talbezo
             dex.MostrarDescripcion(numeObje);
         }
 
+        private DexPoke DexPoke_()
+        {
+            return this.dexPoke ?? (this.dexPoke = new DexPoke(this, Properties.Settings.Default.stt_Enciclo1, this.Pokemons, this.Movimientos,
+                this.Objetos, this.Habilidades, this.Tipos, this.Generos, this.GruposHuevo, this.PasosEclosion, this.Crecimientos, this.Colores,
+                this.Habitats, this.TiposEvolucion, this.ReferenciasMoviEnse) { Owner = this });
+        }
+
+        /// <summary>
+        /// Muestra la Dex Pokemons en el Pokémon indicado, como lo hace su propia navegación.
+        /// </summary>
+        public void MostrarDexPokeCon_(int numePoke)
+        {
+            DexPoke dex = this.DexPoke_();
+            this.Mostrar(dex);
+            dex.AgregarAlHistorial(numePoke);
+            dex.MostrarDescripcion(numePoke);
+        }
+
         private void dexPokemonsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.Mostrar(this.dexPoke ?? (this.dexPoke = new DexPoke(this, Properties.Settings.Default.stt_Enciclo1, this.Pokemons, this.Movimientos,
-                this.Objetos, this.Habilidades, this.Tipos, this.Generos, this.GruposHuevo, this.PasosEclosion, this.Crecimientos, this.Colores,
-                this.Habitats, this.TiposEvolucion, this.ReferenciasMoviEnse) { Owner = this }));
+            this.Mostrar(this.DexPoke_());
         }
 
         private void dexMovimientosToolStripMenuItem_Click(object sender, EventArgs e)
@@ -308,6 +357,13 @@ namespace Enciclopedia_Pokemon___Talbezo
         private void evaluadorDePoderOcultoToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.Mostrar(this.evaluPdOc ?? (this.evaluPdOc = new EvaluPdOc(this.Tipos) { Owner = this }));
+        }
+
+        private void editorDePokemonToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.Mostrar(this.editorPoke ?? (this.editorPoke = new EditorPoke(this, this.Pokemons, this.Movimientos, this.Objetos, this.Habilidades,
+                this.Naturalezas, this.Generos, this.Crecimientos, this.Lugares, this.Cintas,
+                this.RefeSistePoke, this.RefeSisteMovi, this.RefeSisteObje, this.RefeSisteHabi) { Owner = this }));
         }
 
         private void listasConIconosToolStripMenuItem_Click(object sender, EventArgs e)

@@ -88,6 +88,33 @@ namespace Enciclopedia_Pokemon___Talbezo.Tests
             timer.Dispose();
         }
 
+        /// <summary>Runs abrir, which shows a message box, closes the box and returns its text.</summary>
+        public static string Mensaje(Action abrir)
+        {
+            string texto = null;
+            Timer timer = new Timer() { Interval = 50 };
+            timer.Tick += delegate
+            {
+                Form caja = Application.OpenForms.Cast<Form>().FirstOrDefault(f => "MessageBoxForm" == f.GetType().Name && f.Visible);
+                if (null != caja)
+                {
+                    timer.Stop();
+                    texto = (string)caja.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(caja);
+                    caja.Close();
+                }
+            };
+            timer.Start();
+            abrir();
+            timer.Dispose();
+            return texto;
+        }
+
+        /// <summary>Calls a private method, for the steps a file dialog stands before.</summary>
+        public static void Llamar(object objeto, string metodo, params object[] argumentos)
+        {
+            objeto.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(objeto, argumentos);
+        }
+
         /// <summary>Raises a control event (Enter, Leave, Click...) as Windows Forms does.</summary>
         public static void Evento(Control control, string evento)
         {
