@@ -6,8 +6,20 @@ using Xunit;
 
 namespace Enciclopedia_Pokemon___Talbezo.Tests
 {
-    public class EditorPokeTests
+    public class EditorPokeTests : IDisposable
     {
+        static readonly string Carpeta = Path.Combine(Path.GetTempPath(), "EditorPokeTests");
+
+        public EditorPokeTests()
+        {
+            Directory.CreateDirectory(Carpeta);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(Carpeta, true);
+        }
+
         static readonly int[] VI = { 31, 30, 29, 28, 27, 26 };
         const uint PID = 0x1234568F; // PID % 24 = 23: blocks stored as M, E, A, G.
 
@@ -20,7 +32,7 @@ namespace Enciclopedia_Pokemon___Talbezo.Tests
         /// <summary>Writes the file and opens it as Archivo > Abrir does after its dialog.</summary>
         static string Abrir(EditorPoke editor, byte[] archivo)
         {
-            string ruta = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pkm");
+            string ruta = Path.Combine(Carpeta, Guid.NewGuid() + ".pkm");
             File.WriteAllBytes(ruta, archivo);
             Programa.Llamar(editor, "Abrir", ruta);
             return ruta;
@@ -109,7 +121,7 @@ namespace Enciclopedia_Pokemon___Talbezo.Tests
             Assert.True(Programa.Control<GroupBox>(editor, "groupBox1").Enabled);
             Programa.Escribir(editor, "comboBox1_1", "Mudkip");
             Programa.Escribir(editor, "textBox1_1", "Barro");
-            string ruta = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pkm");
+            string ruta = Path.Combine(Carpeta, Guid.NewGuid() + ".pkm");
             Programa.Llamar(editor, "Guardar", ruta);
 
             EditorPoke otro = Editor(out _);
