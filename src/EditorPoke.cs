@@ -249,10 +249,12 @@ namespace Enciclopedia_Pokemon___Talbezo
         }
 
         /// <summary>
-        /// Escribe el texto en el largo dado, terminado y rellenado con 0xFF.
+        /// Escribe el texto en el largo dado, terminado y rellenado con 0xFF; lo que el juego no
+        /// puede escribir se omite.
         /// </summary>
         private static void Texto(byte[] datos, int posicion, int largo, string texto)
         {
+            texto = new string(texto.Where(c => Tramos.Any(t => t.Value.Contains(c))).ToArray());
             for (int i = 0; i < largo; i++)
             {
                 datos[posicion + i] = 0xFF;
@@ -733,7 +735,9 @@ namespace Enciclopedia_Pokemon___Talbezo
         {
             // Quedan sólo los caracteres que el juego puede escribir.
             TextBox caja = (TextBox)sender;
-            caja.Text = new string(caja.Text.Where(c => Tramos.Any(t => t.Value.Contains(c))).ToArray());
+            byte[] texto = new byte[caja.MaxLength];
+            Texto(texto, 0, texto.Length, caja.Text);
+            caja.Text = Texto(texto, 0, texto.Length);
         }
 
         void comboBox_DropDown(object sender, EventArgs e)
