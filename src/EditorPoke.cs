@@ -650,7 +650,7 @@ namespace Enciclopedia_Pokemon___Talbezo
             {
                 case "textBox2_1": return uint.MaxValue;
                 case "textBox1o1_2": case "textBox1o1_3": return ushort.MaxValue;
-                case "textBox1_2": return Experiencia(Crecimiento_(), 100);
+                case "textBox1_2": return Crecimientos[Crecimiento_()].ExpMax;
                 case "textBox1_3": case "textBox1o1_4": case "textBox6o2_1": return 100;
                 case "textBox6o2_2": return long.Parse(textBox6o2_3.Text);
             }
