@@ -268,6 +268,16 @@ namespace Enciclopedia_Pokemon___Talbezo
             return this.dexMovi ?? (this.dexMovi = new DexMovi(Properties.Settings.Default.stt_Enciclo1, this.Movimientos) { Owner = this });
         }
 
+        /// <summary>
+        /// Muestra la Dex en la entrada indicada, como lo hace su propia navegación.
+        /// </summary>
+        private void MostrarCon_(DexBase dex, int numero)
+        {
+            this.Mostrar(dex);
+            dex.AgregarAlHistorial(numero);
+            dex.MostrarDescripcion(numero);
+        }
+
         private DexObje DexObje_()
         {
             return this.dexObje ?? (this.dexObje = new DexObje(Properties.Settings.Default.stt_Enciclo1, this.Movimientos, this.Objetos, this.ReferenciasMoviEnse) { Owner = this });
@@ -283,10 +293,7 @@ namespace Enciclopedia_Pokemon___Talbezo
         /// </summary>
         public void MostrarDexMoviCon_(int numeMovi)
         {
-            DexMovi dex = this.DexMovi_();
-            this.Mostrar(dex);
-            dex.AgregarAlHistorial(numeMovi);
-            dex.MostrarDescripcion(numeMovi);
+            this.MostrarCon_(this.DexMovi_(), numeMovi);
         }
 
         /// <summary>
@@ -294,10 +301,7 @@ namespace Enciclopedia_Pokemon___Talbezo
         /// </summary>
         public void MostrarDexHabiCon_(int numeHabi)
         {
-            DexHabi dex = this.DexHabi_();
-            this.Mostrar(dex);
-            dex.AgregarAlHistorial(numeHabi);
-            dex.MostrarDescripcion(numeHabi);
+            this.MostrarCon_(this.DexHabi_(), numeHabi);
         }
 
         /// <summary>
@@ -305,10 +309,7 @@ namespace Enciclopedia_Pokemon___Talbezo
         /// </summary>
         public void MostrarDexObjeCon_(int numeObje)
         {
-            DexObje dex = this.DexObje_();
-            this.Mostrar(dex);
-            dex.AgregarAlHistorial(numeObje);
-            dex.MostrarDescripcion(numeObje);
+            this.MostrarCon_(this.DexObje_(), numeObje);
         }
 
         private DexPoke DexPoke_()
@@ -323,10 +324,7 @@ namespace Enciclopedia_Pokemon___Talbezo
         /// </summary>
         public void MostrarDexPokeCon_(int numePoke)
         {
-            DexPoke dex = this.DexPoke_();
-            this.Mostrar(dex);
-            dex.AgregarAlHistorial(numePoke);
-            dex.MostrarDescripcion(numePoke);
+            this.MostrarCon_(this.DexPoke_(), numePoke);
         }
 
         private void dexPokemonsToolStripMenuItem_Click(object sender, EventArgs e)

@@ -73,10 +73,27 @@ namespace Enciclopedia_Pokemon___Talbezo.Tests
         /// </summary>
         public static void Dialogo<T>(Action abrir, Action<T> usar) where T : Form
         {
+            Dialogo(abrir, f => f is T, f => usar((T)f));
+        }
+
+        /// <summary>Runs abrir, which shows a message box, closes the box and returns its text.</summary>
+        public static string Mensaje(Action abrir)
+        {
+            string texto = null;
+            Dialogo(abrir, f => "MessageBoxForm" == f.GetType().Name, caja =>
+            {
+                texto = (string)caja.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(caja);
+                caja.Close();
+            });
+            return texto;
+        }
+
+        static void Dialogo(Action abrir, Func<Form, bool> cual, Action<Form> usar)
+        {
             Timer timer = new Timer() { Interval = 50 };
             timer.Tick += delegate
             {
-                T dialogo = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                Form dialogo = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && cual(f));
                 if (null != dialogo)
                 {
                     timer.Stop();
@@ -86,27 +103,6 @@ namespace Enciclopedia_Pokemon___Talbezo.Tests
             timer.Start();
             abrir();
             timer.Dispose();
-        }
-
-        /// <summary>Runs abrir, which shows a message box, closes the box and returns its text.</summary>
-        public static string Mensaje(Action abrir)
-        {
-            string texto = null;
-            Timer timer = new Timer() { Interval = 50 };
-            timer.Tick += delegate
-            {
-                Form caja = Application.OpenForms.Cast<Form>().FirstOrDefault(f => "MessageBoxForm" == f.GetType().Name && f.Visible);
-                if (null != caja)
-                {
-                    timer.Stop();
-                    texto = (string)caja.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(caja);
-                    caja.Close();
-                }
-            };
-            timer.Start();
-            abrir();
-            timer.Dispose();
-            return texto;
         }
 
         /// <summary>Calls a private method, for the steps a file dialog stands before.</summary>
