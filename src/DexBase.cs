@@ -595,7 +595,7 @@ namespace Enciclopedia_Pokemon___Talbezo
             }
         }
 
-        private void descripciónToolStripMenuItem_Click(object sender, EventArgs e)
+        protected internal void descripciónToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (!this.descripciónToolStripMenuItem.Checked)
             {

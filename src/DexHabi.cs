@@ -127,6 +127,7 @@ namespace Enciclopedia_Pokemon___Talbezo
 
         private void InitializeComponentDexHabi()
         {
+            this.tabPage1_1.Controls.Add(new Label() { Dock = DockStyle.Fill });
             this.AjustarForm();
             this.menuStripDexBase.AutoSize = true;
             this.controlDescripcion.BringToFront();
@@ -187,6 +188,7 @@ namespace Enciclopedia_Pokemon___Talbezo
         {
             this.label1_1.Text = "N° " + Habilidad.Numer;
             this.label1_2.Text = Habilidad.Nombr[0] + "\r\n(" + Habilidad.Nombr[1] + ")";
+            this.tabPage1_1.Controls[0].Text = Habilidad.Descr;
         }
 
         public void OrdenarPor_(int porCualMetodo, int desde, int hasta, bool sobreordenar)

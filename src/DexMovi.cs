@@ -12,6 +12,7 @@ namespace Enciclopedia_Pokemon___Talbezo
         private FlowLayoutPanel flowLayoutPanel;
         private GroupBox groupBox1;
         private PictureBox pictureBox1;
+        private Label label1_3;
         private Label label1_2;
         private Label label1_1;
         public Movimiento[] Movimientos;
@@ -30,6 +31,7 @@ namespace Enciclopedia_Pokemon___Talbezo
             this.flowLayoutPanel = new FlowLayoutPanel();
             this.groupBox1 = new GroupBox();
             this.pictureBox1 = new PictureBox();
+            this.label1_3 = new Label();
             this.label1_2 = new Label();
             this.label1_1 = new Label();
             this.groupBox.SuspendLayout();
@@ -47,16 +49,21 @@ namespace Enciclopedia_Pokemon___Talbezo
             this.flowLayoutPanel.Padding = new Padding(0, 5, 0, 0);
             this.flowLayoutPanel.Size = new Size(380, 130);
             this.flowLayoutPanel.TabIndex = 0;
+            this.groupBox1.Controls.Add(this.label1_3);
             this.groupBox1.Controls.Add(this.label1_2);
             this.groupBox1.Controls.Add(this.label1_1);
             this.groupBox1.Controls.Add(this.pictureBox1);
             this.groupBox1.Location = new Point(5, 5);
             this.groupBox1.Margin = new Padding(5, 0, 5, 5);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new Size(370, 120);
+            this.groupBox1.Size = new Size(370, 160);
             this.groupBox1.TabIndex = 1;
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "Datos MoviDex";
+            this.label1_3.Location = new Point(10, 95);
+            this.label1_3.Name = "label1_3";
+            this.label1_3.Size = new Size(350, 55);
+            this.label1_3.TabIndex = 3;
             this.label1_2.BorderStyle = BorderStyle.Fixed3D;
             this.label1_2.Location = new Point(174, 59);
             this.label1_2.Name = "label1_2";
@@ -153,6 +160,7 @@ namespace Enciclopedia_Pokemon___Talbezo
             this.pictureBox1.Image = Image.FromFile(Application.StartupPath + "/" + ImagenesMovimiento.Get(movimiento.Tipo));
             this.label1_1.Text = "N° " + movimiento.Numer;
             this.label1_2.Text = movimiento.Nombr[0] + "\r\n(" + movimiento.Nombr[1] + ")";
+            this.label1_3.Text = movimiento.Descr;
             GC.Collect();
         }
 

@@ -108,6 +108,7 @@ namespace Enciclopedia_Pokemon___Talbezo
             }
             label1_1.Text = "N° " + Objeto.Numer;
             label1_2.Text = Objeto.Nombr[0] + "\r\n(" + Objeto.Nombr[1] + ")";
+            label1_3.Text = Objeto.Descr;
         }
         #endregion
 

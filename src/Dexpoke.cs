@@ -56,10 +56,18 @@ namespace Enciclopedia_Pokemon___Talbezo
             // Mono sizes an AutoSize FlowLayoutPanel as one row, without wrapping it at its
             // MaximumSize as Windows does, and wraps a row that fills that width exactly: the
             // wrapped height is kept as the minimum, and the STATs row, exactly as wide as its
-            // maximum, is not wrapped.
+            // maximum, is not wrapped. The measure is taken without the previous minimum, which
+            // GetPreferredSize would keep; the layouts the two settings start are not measured.
+            bool midiendo = false;
             flowLayoutPanel.Layout += delegate
             {
-                flowLayoutPanel.MinimumSize = new Size(0, flowLayoutPanel.GetPreferredSize(flowLayoutPanel.MaximumSize).Height);
+                if (!midiendo)
+                {
+                    midiendo = true;
+                    flowLayoutPanel.MinimumSize = Size.Empty;
+                    flowLayoutPanel.MinimumSize = new Size(0, flowLayoutPanel.GetPreferredSize(flowLayoutPanel.MaximumSize).Height);
+                    midiendo = false;
+                }
             };
             flowLayoutPanel2.WrapContents = false;
 
@@ -236,6 +244,7 @@ namespace Enciclopedia_Pokemon___Talbezo
                 {
                     Location = new Point(45, 17 + 40 * k),
                     Size = new Size(250, 15),
+                    Font = new Font(panel4.Font, numero == numePoke ? FontStyle.Bold : FontStyle.Regular),
                     Text = (0 == k ? string.Empty : "▼ " + TiposEvolucion[int.Parse(Pokemon.LinEvo[1][k])].Tipo + " - ") + Pokemons[numero].Nombr
                 };
                 pictureBoxLineEvol_Poke[k] = new PictureBox()
@@ -257,7 +266,6 @@ namespace Enciclopedia_Pokemon___Talbezo
                 };
                 if (numero == numePoke)
                 {
-                    labelLineEvol[k].Font = new Font(labelLineEvol[k].Font, FontStyle.Bold);
                     // 1-based position of the shown creature, which groupBox4_VisibleChanged
                     // scrolls to.
                     labelLineEvol[0].Tag = k + 1;
@@ -1181,7 +1189,10 @@ namespace Enciclopedia_Pokemon___Talbezo
 
         private void listView3o1o_DoubleClick(object sender, EventArgs e)
         {
-            Enciclopedia.MostrarDexMoviCon_(int.Parse(((ListView)sender).SelectedItems[0].Name));
+            // The first row of the clicked pair holds the move's index: under Mono the double
+            // click comes before MouseUp selects the pair, with only the clicked row selected.
+            ListView listView = (ListView)sender;
+            Enciclopedia.MostrarDexMoviCon_(int.Parse(listView.Items[listView.SelectedIndices[0] / 2 * 2].Name));
         }
 
         private void panel1o1_Scroll(object sender, ScrollEventArgs e)

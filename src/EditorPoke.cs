@@ -76,10 +76,11 @@ namespace Enciclopedia_Pokemon___Talbezo
         private static readonly KeyValuePair<int, string>[] Tramos = {
             new KeyValuePair<int, string>(0x00, " ÀÁÂÇÈÉÊËÌ"), new KeyValuePair<int, string>(0x0B, "ÎÏÒÓÔŒÙÚÛÑßàá"),
             new KeyValuePair<int, string>(0x19, "çèéêëì"), new KeyValuePair<int, string>(0x20, "îïòóôœùúûñºª"),
-            new KeyValuePair<int, string>(0x2D, "&+"), new KeyValuePair<int, string>(0x51, "¿¡"), new KeyValuePair<int, string>(0x5A, "Í%()"),
-            new KeyValuePair<int, string>(0x6F, "í"), new KeyValuePair<int, string>(0xA1, "0123456789!?.-"),
-            new KeyValuePair<int, string>(0xB0, "…“”‘’♂♀"), new KeyValuePair<int, string>(0xB8, ","),
-            new KeyValuePair<int, string>(0xBA, "/ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz") };
+            new KeyValuePair<int, string>(0x2D, "&+"), new KeyValuePair<int, string>(0x35, "=;"), new KeyValuePair<int, string>(0x51, "¿¡"),
+            new KeyValuePair<int, string>(0x5A, "Í%()"), new KeyValuePair<int, string>(0x68, "â"), new KeyValuePair<int, string>(0x6F, "í"),
+            new KeyValuePair<int, string>(0x79, "↑↓←→"), new KeyValuePair<int, string>(0x85, "<>"), new KeyValuePair<int, string>(0xA1, "0123456789!?.-・"),
+            new KeyValuePair<int, string>(0xB0, "…“”‘’♂♀"), new KeyValuePair<int, string>(0xB8, ",×"),
+            new KeyValuePair<int, string>(0xBA, "/ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz▶:ÄÖÜäöü") };
 
         #endregion VARIABLES
 
@@ -130,6 +131,11 @@ namespace Enciclopedia_Pokemon___Talbezo
                 Estado(i).Image = Image.FromFile(Application.StartupPath + "/" + ImagenesAuxiEsta.Get(Estados[0][i]));
             }
             toolStripTextBox1.Text = string.Empty;
+            // Como los grupos, Comprobar espera a que haya un Pokémon en el editor.
+            comprobarRelaciónPIDIVsToolStripMenuItem.Enabled = false;
+            // Otra habilidad u otra naturaleza también vuelven a habilitar Generar.
+            comboBox2_1.SelectedIndexChanged += controls2_;
+            comboBox2_2.SelectedIndexChanged += controls2_;
         }
 
         #region Listas
@@ -380,6 +386,7 @@ namespace Enciclopedia_Pokemon___Talbezo
             button_1.Enabled = button_2.Enabled = button_3.Enabled = true;
             guardarToolStripMenuItem.Enabled = guardarComoToolStripMenuItem.Enabled = true;
             bytesToolStripMenuItem.Enabled = bytesToolStripMenuItem1.Enabled = realizarCambiosToolStripMenuItem.Enabled = revertirCambiosToolStripMenuItem.Enabled = true;
+            comprobarRelaciónPIDIVsToolStripMenuItem.Enabled = true;
             bytesToolStripMenuItem.Checked = 80 == pkm.Length;
             bytesToolStripMenuItem1.Checked = button_4.Enabled = groupBox6.Enabled = 100 == pkm.Length;
             toolStripTextBox1.Text = archivo ?? string.Empty;
@@ -608,7 +615,10 @@ namespace Enciclopedia_Pokemon___Talbezo
                 .Where(h => 0 != h.Value.Length));
             Elegir(comboBox2_1, habilidad);
             textBox1_3.Text = Nivel(long.Parse(textBox1_2.Text)).ToString();
-            pictureBox1_2.Image = Image.FromFile(Application.StartupPath + "/" + ImagenesObjeto.Get(Valor(comboBox1_2)));
+            // Las MT y MO (224 a 281) llevan la imagen del tipo de su movimiento, como en la Dex Objetos.
+            int objeto = Valor(comboBox1_2);
+            pictureBox1_2.Image = Image.FromFile(Application.StartupPath + "/" + (objeto <= 223 || 282 <= objeto ? ImagenesObjeto.Get(objeto)
+                : ImagenesMovimiento.Get(Movimientos[Enciclopedia.ReferenciasMoviEnse[objeto - 223].RefMovEns].Tipo)));
             pictureBox1o1_1.Image = Image.FromFile(Application.StartupPath + "/" + ImagenesObjeto.Get(Valor(comboBox1o1_2)));
             for (int i = 1; i <= 4; i++)
             {
@@ -624,12 +634,16 @@ namespace Enciclopedia_Pokemon___Talbezo
         {
             uint pid = uint.Parse(textBox2_1.Text);
             uint brillo = (pid >> 16) ^ (pid & 0xFFFF) ^ uint.Parse(textBox1o1_2.Text) ^ uint.Parse(textBox1o1_3.Text);
-            radioButton2o1_2.Checked = (pid & 0xFF) < Generos[Pokemons[Valor(comboBox1_1)].Gener].NumSis;
-            radioButton2o1_1.Checked = !radioButton2o1_2.Checked;
+            int umbral = Generos[Pokemons[Valor(comboBox1_1)].Gener].NumSis;
+            // Con 0 el Pokémon es siempre macho, con 254 siempre hembra y con 255 no tiene género.
+            radioButton2o1_2.Checked = 254 == umbral || (255 != umbral && (pid & 0xFF) < umbral);
+            radioButton2o1_1.Checked = 255 != umbral && !radioButton2o1_2.Checked;
             Elegir(comboBox2_2, (int)(pid % 25));
             checkBox2_1.Checked = brillo < 8;
             pictureBox1_1.Image = Image.FromFile(Application.StartupPath + "/" +
                 (checkBox2_1.Checked ? ImagenesPokeBrilFren.Get(Valor(comboBox1_1)) : ImagenesPokeFren.Get(Valor(comboBox1_1))));
+            // Otro Pokémon, otro ID o SID: Generar vuelve a estar disponible.
+            button2_1.Enabled = true;
         }
 
         /// <summary>
@@ -690,7 +704,8 @@ namespace Enciclopedia_Pokemon___Talbezo
         void textBox_Nume_Leave(object sender, EventArgs e)
         {
             TextBox caja = (TextBox)sender;
-            caja.Text = caja.Text.TrimStart('0');
+            // Un texto pegado conserva sólo sus dígitos.
+            caja.Text = new string(caja.Text.Where(c => '0' <= c && c <= '9').ToArray()).TrimStart('0');
             if (string.Empty == caja.Text)
             {
                 caja.Text = "0";

@@ -274,6 +274,8 @@ namespace Enciclopedia_Pokemon___Talbezo
         private void MostrarCon_(DexBase dex, int numero)
         {
             this.Mostrar(dex);
+            // Si la Dex quedó en su lista, pasa antes a la vista de descripción.
+            dex.descripciónToolStripMenuItem_Click(this, EventArgs.Empty);
             dex.AgregarAlHistorial(numero);
             dex.MostrarDescripcion(numero);
         }
@@ -382,6 +384,12 @@ namespace Enciclopedia_Pokemon___Talbezo
         private void Enciclo_FormClosed(object sender, FormClosedEventArgs e)
         {
             Properties.Settings.Default.Save();
+            // Al cerrar el programa las pantallas se descartan de verdad, no sólo se ocultan.
+            foreach (Form pantalla in this.OwnedForms)
+            {
+                pantalla.Owner = null;
+                pantalla.Dispose();
+            }
         }
 
         #endregion Pantallas

@@ -61,6 +61,8 @@ namespace Enciclopedia_Pokemon___Talbezo.Tests
             Buscar(dex, "swampert");
             Panel linea = Programa.Control<Panel>(dex, "panel4");
             Assert.Equal(3, linea.Controls.OfType<Label>().First().Tag);
+            // Only the shown creature's name is bold.
+            Assert.Equal(new[] { false, false, true }, linea.Controls.OfType<Label>().Select(label => label.Font.Bold));
 
             Programa.Evento(linea.Controls.OfType<PictureBox>().Single(p => p.Name.StartsWith("5|")), "DoubleClick");
             Assert.Equal("Marshtomp", Programa.Texto(dex, "label1_2"));
@@ -82,7 +84,9 @@ namespace Enciclopedia_Pokemon___Talbezo.Tests
             Assert.Equal("Piedra Lunar\r\n(Moon Stone)", Programa.Texto(enciclo.OwnedForms.OfType<DexObje>().Single(), "label1_2"));
 
             ListView mt = Programa.Control<ListView>(dex, "listView3o1o2");
-            mt.Items[0].Selected = mt.Items[1].Selected = true;
+            // Under Mono the double click comes with only the clicked row selected, here the second
+            // row of the first move.
+            mt.Items[1].Selected = true;
             Programa.Evento(mt, "DoubleClick");
             Assert.Equal("Psíquico\r\n(Psychic)", Programa.Texto(enciclo.OwnedForms.OfType<DexMovi>().Single(), "label1_2"));
             // Lunatone has its own, empty, breeding list.
@@ -137,6 +141,32 @@ namespace Enciclopedia_Pokemon___Talbezo.Tests
             {
                 Programa.Menu(otra, "Ver", "Más Datos");
                 Programa.Menu(otra, "Ver", "STATs", "Esfuerzo");
+            }
+        }
+
+        [Fact]
+        public void Secciones_AlOcultarlasLaVentanaSeAjustaALasQueQuedan()
+        {
+            DexPoke dex = Abrir(Programa.Iniciar());
+            int alto = dex.Height;
+            string[][] secciones = { new[] { "Más Datos" }, new[] { "Movimientos" }, new[] { "Línea Evolutiva" },
+                new[] { "Combinación de Tipos" }, new[] { "STATs", "Base" }, new[] { "STATs", "Esfuerzo" } };
+            try
+            {
+                foreach (string[] seccion in secciones)
+                {
+                    Programa.Menu(dex, new[] { "Ver" }.Concat(seccion).ToArray());
+                }
+                // Only Datos PokeDex is left.
+                Assert.True(Programa.Control<FlowLayoutPanel>(dex, "flowLayoutPanel").Height < Programa.Control<GroupBox>(dex, "groupBox1").Bottom + 20);
+                Assert.True(dex.Height < alto - 200);
+            }
+            finally
+            {
+                foreach (string[] seccion in secciones)
+                {
+                    Programa.Menu(dex, new[] { "Ver" }.Concat(seccion).ToArray());
+                }
             }
         }
     }

@@ -15,13 +15,28 @@ namespace Enciclopedia_Pokemon___Talbezo.Tests
             Assert.Equal("N° 94", Programa.Texto(dex, "label1_1"));
             Assert.Equal("Piedra Lunar\r\n(Moon Stone)", Programa.Texto(dex, "label1_2"));
             // Only the items of the data are listed, not the blank indexes between them.
-            Assert.Equal("Número   :   1 - 282     (6 de 13)", Programa.Texto(dex, "label_1"));
+            Assert.Equal("Número   :   1 - 282     (14 de 21)", Programa.Texto(dex, "label_1"));
+            Assert.Equal("Hace evolucionar a ciertos Pokémon.", Programa.Texto(dex, "label1_3"));
 
             Programa.Control<Button>(dex, "button_3").PerformClick();
             Assert.Equal("Piedra Solar\r\n(Sun Stone)", Programa.Texto(dex, "label1_2"));
             Programa.Control<Button>(dex, "button_4").PerformClick();
             Assert.Equal("Piedra Lunar\r\n(Moon Stone)", Programa.Texto(dex, "label1_2"));
             Programa.Control<Button>(dex, "button_5").PerformClick();
+            Assert.Equal("Piedra Solar\r\n(Sun Stone)", Programa.Texto(dex, "label1_2"));
+        }
+
+        [Fact]
+        public void EnlaceAUnaDexDejadaEnSuLista_MuestraLaDescripcionDelPedido()
+        {
+            Enciclo enciclo = Programa.Iniciar();
+            DexObje dex = Programa.Abrir<DexObje>(enciclo, "Enciclopedia", "Dex Objetos");
+            Assert.True(Programa.Atajo(dex, Keys.Control | Keys.Space));
+            Programa.Control<Button>(dex, "esc").PerformClick();
+
+            enciclo.MostrarDexObjeCon_(95);
+            Assert.True(Programa.Control<Control>(dex, "controlDescripcion").Visible);
+            Assert.False(Programa.Control<ListView>(dex, "controlLista").Visible);
             Assert.Equal("Piedra Solar\r\n(Sun Stone)", Programa.Texto(dex, "label1_2"));
         }
 
@@ -39,6 +54,7 @@ namespace Enciclopedia_Pokemon___Talbezo.Tests
             Programa.Tecla(buscar, Keys.Return);
             Assert.Equal("N° 4", Programa.Texto(dex, "label1_1"));
             Assert.Equal("Presión\r\n(Pressure)", Programa.Texto(dex, "label1_2"));
+            Assert.Equal("El rival gasta más PP al atacar.", Programa.Control<TabPage>(dex, "tabPage1_1").Controls[0].Text);
 
             // The back drop-down lists the history newest first; picking an entry goes back to it.
             Programa.Control<Button>(dex, "button_6").PerformClick();
@@ -61,6 +77,7 @@ namespace Enciclopedia_Pokemon___Talbezo.Tests
             Assert.Same(dex, enciclo.OwnedForms.OfType<DexMovi>().Single());
             Assert.Equal("N° 10", Programa.Texto(dex, "label1_1"));
             Assert.Equal("Terremoto\r\n(Earthquake)", Programa.Texto(dex, "label1_2"));
+            Assert.Equal(enciclo.Movimientos[10].Descr, Programa.Texto(dex, "label1_3"));
             Programa.Control<Button>(dex, "button_2").PerformClick();
             Assert.Equal("Hoja Aguda\r\n(Leaf Blade)", Programa.Texto(dex, "label1_2"));
 

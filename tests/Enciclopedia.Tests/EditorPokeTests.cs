@@ -189,6 +189,47 @@ namespace Enciclopedia_Pokemon___Talbezo.Tests
             Assert.True((pid & 0xFF) < 31);
             Assert.True(((pid >> 16) ^ (pid & 0xFFFF) ^ 12345 ^ 54321) < 8);
             Assert.True(Marcado(editor, "radioButton2o1_2") && Marcado(editor, "checkBox2_1"));
+
+            // A second PID, for another nature.
+            Programa.Control<ComboBox>(editor, "comboBox2_2").SelectedItem = "Modesta";
+            Programa.Control<Button>(editor, "button2_1").PerformClick();
+            Assert.Equal(15u, uint.Parse(Programa.Texto(editor, "textBox2_1")) % 25);
+        }
+
+        [Fact]
+        public void SinPokemonOConTextoPegado_NoFalla()
+        {
+            EditorPoke editor = Editor(out _);
+            // Comprobar waits for a creature, as the groups do.
+            Programa.Menu(editor, "Pokemon", "Comprobar relación PID/IVs");
+            Assert.False(Programa.Campo<ToolStripMenuItem>(editor, "comprobarRelaciónPIDIVsToolStripMenuItem").Enabled);
+
+            Abrir(editor, Pkm.Archivo(Pkm.Swampert(80, PID, VI)));
+            Programa.Escribir(editor, "textBox3_1", "12a");
+            Assert.Equal("12", Programa.Texto(editor, "textBox3_1"));
+        }
+
+        [Fact]
+        public void ArchivoAlemanSinGeneroConMTYHonorBall_SeAbreYSeGuardaIgual()
+        {
+            byte[] datos = Pkm.Swampert(80, PID, VI);
+            BitConverter.GetBytes((ushort)401).CopyTo(datos, 0x20);
+            BitConverter.GetBytes((ushort)314).CopyTo(datos, 0x22);
+            new byte[] { 0xBC, 0xF1, 0xCC, 0xFF }.CopyTo(datos, 0x08);
+            new byte[] { 0xC4, 0xF6, 0xE6, 0xDB, 0xD9, 0xE2, 0xFF }.CopyTo(datos, 0x14);
+            datos[0x12] = 5;
+            BitConverter.GetBytes((ushort)(5 | 3 << 7 | 12 << 11 | 0x8000)).CopyTo(datos, 0x46);
+            byte[] archivo = Pkm.Archivo(datos);
+
+            EditorPoke editor = Editor(out _);
+            string ruta = Abrir(editor, archivo);
+            Assert.Equal(new[] { "BÄR", "Lunatone", "MT26", "Jürgen", "Alemán", "Honor Ball" },
+                new[] { "textBox1_1", "comboBox1_1", "comboBox1_2", "textBox1o1_1", "comboBox1o1_3", "comboBox1o1_2" }.Select(n => Programa.Texto(editor, n)));
+            // Lunatone has no gender.
+            Assert.False(Marcado(editor, "radioButton2o1_1") || Marcado(editor, "radioButton2o1_2"));
+
+            Programa.Menu(editor, "Archivo", "Guardar");
+            Assert.Equal(archivo, File.ReadAllBytes(ruta));
         }
 
         static uint Siguiente(uint s) => unchecked(s * 0x41C64E6D + 0x6073);

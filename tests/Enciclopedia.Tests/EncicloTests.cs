@@ -17,7 +17,7 @@ namespace Enciclopedia_Pokemon___Talbezo.Tests
             Assert.Equal(26, enciclo.Naturalezas.Length);
             // Index 0 and the indexes no line names keep the blank default entry.
             Assert.Equal(string.Empty, enciclo.Objetos[0].Nombr[0]);
-            Assert.Equal(string.Empty, enciclo.Objetos[5].Nombr[0]);
+            Assert.Equal(string.Empty, enciclo.Objetos[14].Nombr[0]);
             Assert.Equal("Piedra Lunar", enciclo.Objetos[94].Nombr[0]);
 
             DexObje dexObje = Programa.Abrir<DexObje>(enciclo, "Enciclopedia", "Dex Objetos");
@@ -31,6 +31,11 @@ namespace Enciclopedia_Pokemon___Talbezo.Tests
             Assert.False(dexObje.Visible);
             Assert.Same(dexObje, Programa.Abrir<DexObje>(enciclo, "Enciclopedia", "Dex Objetos"));
             Assert.True(dexObje.Visible);
+
+            // Closing the main window disposes every screen for real.
+            EditorPoke editor = Programa.Abrir<EditorPoke>(enciclo, "Herramientas", "Editor de Pokemon");
+            enciclo.Close();
+            Assert.All(new Form[] { dexObje, dexHabi, evaluPoke, evaluPdOc, editor }, pantalla => Assert.True(pantalla.IsDisposed));
         }
 
         [Fact]
