@@ -370,11 +370,7 @@ namespace Enciclopedia_Pokemon___Talbezo
         {
             Properties.Settings.Default.stt_Enciclo1 = this.listasConIconosToolStripMenuItem.Checked;
             // Las Dex ya creadas se descartan, para que la próxima se cree con la opción elegida.
-            foreach (DexBase dex in this.OwnedForms.OfType<DexBase>())
-            {
-                dex.Owner = null;
-                dex.Dispose();
-            }
+            Descartar(this.OwnedForms.OfType<DexBase>());
             this.dexPoke = null;
             this.dexMovi = null;
             this.dexObje = null;
@@ -385,7 +381,15 @@ namespace Enciclopedia_Pokemon___Talbezo
         {
             Properties.Settings.Default.Save();
             // Al cerrar el programa las pantallas se descartan de verdad, no sólo se ocultan.
-            foreach (Form pantalla in this.OwnedForms)
+            Descartar(this.OwnedForms);
+        }
+
+        /// <summary>
+        /// Descarta de verdad las pantallas: FormBase.Dispose sólo oculta una pantalla con Owner.
+        /// </summary>
+        private static void Descartar(System.Collections.Generic.IEnumerable<Form> pantallas)
+        {
+            foreach (Form pantalla in pantallas)
             {
                 pantalla.Owner = null;
                 pantalla.Dispose();
