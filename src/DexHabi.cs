@@ -129,6 +129,7 @@ namespace Enciclopedia_Pokemon___Talbezo
         {
             this.tabPage1_1.Controls.Add(new Label() { Dock = DockStyle.Fill });
             this.AjustarForm();
+            this.menuStripDexBase.Height = 24;
             this.menuStripDexBase.AutoSize = true;
             this.controlDescripcion.BringToFront();
             if (this.stt_Enciclo1)

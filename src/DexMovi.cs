@@ -110,6 +110,7 @@ namespace Enciclopedia_Pokemon___Talbezo
         private void InitializeComponentDexMovi()
         {
             this.AjustarForm();
+            this.menuStripDexBase.Height = 24;
             this.menuStripDexBase.AutoSize = true;
             this.controlDescripcion.BringToFront();
             if (this.stt_Enciclo1)

@@ -21,6 +21,7 @@ namespace Enciclopedia_Pokemon___Talbezo
         {
             AjustarForm();
 
+            menuStripDexBase.Height = 24;
             menuStripDexBase.AutoSize = true;
             controlDescripcion.BringToFront();
 

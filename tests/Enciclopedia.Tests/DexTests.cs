@@ -85,5 +85,21 @@ namespace Enciclopedia_Pokemon___Talbezo.Tests
             Assert.Equal(new[] { "9 - Hoja Aguda", "10 - Terremoto", "1 - Destructor" },
                 Programa.Control<TextBox>(dex, "textBox_1").ContextMenuStrip.Items.Cast<ToolStripItem>().Select(item => item.Text));
         }
+
+        [Fact]
+        public void MenuDeLaDexBase_SeVeEnTresDexesYNoEnDexPoke()
+        {
+            Enciclo enciclo = Programa.Iniciar();
+            Programa.Menu(enciclo, "Enciclopedia", "Dex Objetos");
+            Programa.Menu(enciclo, "Enciclopedia", "Dex Habilidades");
+            Programa.Menu(enciclo, "Enciclopedia", "Dex Movimientos");
+            DexBase[] dexes = enciclo.OwnedForms.OfType<DexBase>().ToArray();
+            Assert.Equal(3, dexes.Length);
+            Assert.All(dexes.SelectMany(dex => Programa.Control<MenuStrip>(dex, "menuStripDexBase").Items.Cast<ToolStripItem>()),
+                item => Assert.True(item.Height >= 20, item.Text));
+
+            DexPoke dexPoke = Programa.Abrir<DexPoke>(enciclo, "Enciclopedia", "Dex Pokemons");
+            Assert.All(Programa.Control<MenuStrip>(dexPoke, "menuStripDexBase").Items.Cast<ToolStripItem>(), item => Assert.True(item.Height <= 0, item.Text));
+        }
     }
 }
