@@ -43,7 +43,7 @@ namespace Enciclopedia_Pokemon___Talbezo {
             // Esto es necesario para que, cuando se cierren las salas secundarias
             // debido a la carga de una partida, el cuadro de texto quede listo
             // para su utilización
-            if(!Visible)
+            if(Visible)
                 textBox.Focus();
         }
     }

@@ -72,6 +72,11 @@ namespace Enciclopedia_Pokemon___Talbezo
         protected override void Dispose(bool disposing)
         {
             base.Dispose(disposing);
+            // FormBase only hides a form that has an owner; the image list goes with a real dispose.
+            if (disposing && this.IsDisposed && this.components != null)
+            {
+                this.components.Dispose();
+            }
         }
 
         #region Código generado por el Diseñador de Windows Forms
@@ -823,8 +828,7 @@ namespace Enciclopedia_Pokemon___Talbezo
             {
                 // Enter looks for the first list item whose main name, alternative name or number
                 // matches the typed text. Names ignore case; the number must match exactly. The
-                // list view is what shows the box, so one item is assumed to be selected already
-                // and its selection is cleared.
+                // current selection, if any, is cleared before the match is selected.
                 for (i = 0; i < this.controlLista.Items.Count; i++)
                 {
                     if (this.controlLista.Items[i].Text.Contains("\r\n"))
@@ -853,7 +857,7 @@ namespace Enciclopedia_Pokemon___Talbezo
 
                     if (result)
                     {
-                        this.controlLista.Items[this.controlLista.SelectedIndices[0]].Selected = false;
+                        this.controlLista.SelectedItems.Clear();
                         this.controlLista.Items[i].Selected = true;
                         this.descripciónToolStripMenuItem_Click(sender, e);
                         break;

@@ -18,11 +18,11 @@ namespace Enciclopedia_Pokemon___Talbezo {
                     // la evolución del objeto seleccionado
                     if (labelLineEvol[i - 1].Bottom + panel4.AutoScrollMargin.Height
                     > panel4.Height) {
-                        // Example: Bottom 150, margin 10 and Height 100 scroll to (150 + 10 - 100)
-                        // / 2 = 30.
+                        // Example: Bottom 150, margin 10 and Height 100 scroll to 150 + 10 - 100
+                        // = 60.
                         panel4.AutoScrollPosition = new Point(0,
-                        (labelLineEvol[i - 1].Bottom + panel4.AutoScrollMargin.Height -
-                        panel4.Height) / 2);
+                        labelLineEvol[i - 1].Bottom + panel4.AutoScrollMargin.Height -
+                        panel4.Height);
                     }
                 }
             }

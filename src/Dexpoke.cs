@@ -381,6 +381,7 @@ namespace Enciclopedia_Pokemon___Talbezo
         /// <param name="movimiento"></param>
         private void MostrarMovimiento(Movimiento movimiento)
         {
+            pictureBox3o2_1.Image?.Dispose();
             pictureBox3o2_1.Image = Image.FromFile(Application.StartupPath + "/" + ImagenesTipo.Get(movimiento.Tipo));
             // A power of 0 or 1 is shown as a marker instead of a number.
             if (movimiento.Poten == 0)
@@ -404,6 +405,7 @@ namespace Enciclopedia_Pokemon___Talbezo
                 label3o2_2.Text = movimiento.Preci.ToString();
             }
             label3o2_3.Text = movimiento.PP.ToString();
+            pictureBox3o2_2.Image?.Dispose();
             pictureBox3o2_2.Image = Image.FromFile(Application.StartupPath + "/" + ObjectPkm.ImagenesTipoConc.Get(movimiento.TipCon));
             label3o2_4.Text = movimiento.ExhInh[0] + "♥";
             label3o2_5.Text = movimiento.ExhInh[1] + "♥";
@@ -1227,11 +1229,11 @@ namespace Enciclopedia_Pokemon___Talbezo
                     // Reuses the suffix last chosen by the level-moves panel.
                     groupBox3.Text = "Movimientos - Por Nivel" + stringAux;
                 }
-                else if (posicion > mitad && posicion < 3 * splitContainer3.Panel1.Width / 2)
+                else if (posicion >= mitad && posicion < 3 * splitContainer3.Panel1.Width / 2)
                 {
                     groupBox3.Text = "Movimientos - Por Enseñanza";
                 }
-                else if (posicion > 3 * splitContainer3.Panel1.Width / 2 && posicion < 5 * splitContainer3.Panel1.Width / 2)
+                else if (posicion >= 3 * splitContainer3.Panel1.Width / 2 && posicion < 5 * splitContainer3.Panel1.Width / 2)
                 {
                     groupBox3.Text = "Movimientos - Por Enseñanza - Tutor";
                 }

@@ -106,6 +106,8 @@ namespace Enciclopedia_Pokemon___Talbezo
             }
             f.PSIni = this.PSIni;
             f.PSAct = this.PSAct;
+            f.EstIni = this.EstIni;
+            f.EstAct = this.EstAct;
             f.Mov = this.Mov;
             f.FalMov = this.FalMov;
             f.PorDañ = this.PorDañ;

@@ -63,6 +63,10 @@ namespace Enciclopedia_Pokemon___Talbezo
             }
             else
             {
+                if (disposing && components != null)
+                {
+                    components.Dispose();
+                }
                 base.Dispose(disposing);
             }
 

@@ -55,6 +55,18 @@ namespace Enciclopedia_Pokemon___Talbezo.Tests
         }
 
         [Fact]
+        public void Buscar_TrasMostrarUnoQueNoEstaEnLaLista()
+        {
+            Enciclo enciclo = Programa.Iniciar();
+            DexPoke dex = Abrir(enciclo);
+            dex.OrdenarPor_(1, 260, 260, false, null);
+            // Marshtomp is shown but not listed, so the list has no selection.
+            enciclo.MostrarDexPokeCon_(5);
+            Buscar(dex, "swampert");
+            Assert.Equal("Swampert", Programa.Texto(dex, "label1_2"));
+        }
+
+        [Fact]
         public void LineaEvolutiva_MarcaElMostradoYLlevaALosDemas()
         {
             DexPoke dex = Abrir(Programa.Iniciar());
