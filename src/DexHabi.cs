@@ -43,7 +43,7 @@ namespace Enciclopedia_Pokemon___Talbezo
             this.flowLayoutPanel.SuspendLayout();
             this.groupBox1.SuspendLayout();
             this.tabControl1.SuspendLayout();
-            base.SuspendLayout();
+            this.SuspendLayout();
             this.controlDescripcion.Controls.Add(this.flowLayoutPanel);
             this.flowLayoutPanel.AutoSize = true;
             this.flowLayoutPanel.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -51,7 +51,7 @@ namespace Enciclopedia_Pokemon___Talbezo
             this.flowLayoutPanel.Location = new Point(0, 0);
             this.flowLayoutPanel.Name = "flowLayoutPanel";
             this.flowLayoutPanel.Padding = new Padding(0, 5, 0, 0);
-            this.flowLayoutPanel.Size = new Size(380, 0xf1);
+            this.flowLayoutPanel.Size = new Size(380, 241);
             this.flowLayoutPanel.TabIndex = 0;
             this.groupBox1.Controls.Add(this.tabControl1);
             this.groupBox1.Controls.Add(this.label1_2);
@@ -59,70 +59,70 @@ namespace Enciclopedia_Pokemon___Talbezo
             this.groupBox1.Location = new Point(5, 5);
             this.groupBox1.Margin = new Padding(5, 0, 5, 5);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new Size(370, 0xe7);
+            this.groupBox1.Size = new Size(370, 231);
             this.groupBox1.TabIndex = 1;
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "Datos HabiDex";
             this.tabControl1.Controls.Add(this.tabPage1_1);
             this.tabControl1.Controls.Add(this.tabPage1_2);
             this.tabControl1.Controls.Add(this.tabPage1_3);
-            this.tabControl1.Location = new Point(30, 0x65);
+            this.tabControl1.Location = new Point(30, 101);
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.SelectedIndex = 0;
             this.tabControl1.Size = new Size(310, 100);
             this.tabControl1.TabIndex = 3;
-            this.tabPage1_1.Location = new Point(4, 0x16);
+            this.tabPage1_1.Location = new Point(4, 22);
             this.tabPage1_1.Name = "tabPage1_1";
             this.tabPage1_1.Padding = new Padding(3);
-            this.tabPage1_1.Size = new Size(0x12e, 0x4a);
+            this.tabPage1_1.Size = new Size(302, 74);
             this.tabPage1_1.TabIndex = 0;
             this.tabPage1_1.Text = "Descripción";
-            this.tabPage1_2.Location = new Point(4, 0x16);
+            this.tabPage1_2.Location = new Point(4, 22);
             this.tabPage1_2.Name = "tabPage1_2";
             this.tabPage1_2.Padding = new Padding(3);
-            this.tabPage1_2.Size = new Size(0x12e, 0x4a);
+            this.tabPage1_2.Size = new Size(302, 74);
             this.tabPage1_2.TabIndex = 1;
             this.tabPage1_2.Text = "Efec en Combate";
-            this.tabPage1_3.Location = new Point(4, 0x16);
+            this.tabPage1_3.Location = new Point(4, 22);
             this.tabPage1_3.Name = "tabPage1_3";
             this.tabPage1_3.Padding = new Padding(3);
-            this.tabPage1_3.Size = new Size(0x12e, 0x4a);
+            this.tabPage1_3.Size = new Size(302, 74);
             this.tabPage1_3.TabIndex = 2;
             this.tabPage1_3.Text = "Efec en el Campo";
             this.label1_2.BorderStyle = BorderStyle.Fixed3D;
-            this.label1_2.Location = new Point(0xb0, 0x2b);
+            this.label1_2.Location = new Point(176, 43);
             this.label1_2.Name = "label1_2";
-            this.label1_2.Size = new Size(120, 0x1c);
+            this.label1_2.Size = new Size(120, 28);
             this.label1_2.TabIndex = 2;
             this.label1_2.TextAlign = ContentAlignment.MiddleCenter;
             this.label1_1.BorderStyle = BorderStyle.Fixed3D;
-            this.label1_1.Location = new Point(0x4a, 50);
+            this.label1_1.Location = new Point(74, 50);
             this.label1_1.Name = "label1_1";
-            this.label1_1.Size = new Size(0x34, 15);
+            this.label1_1.Size = new Size(52, 15);
             this.label1_1.TabIndex = 1;
             this.label1_1.TextAlign = ContentAlignment.MiddleCenter;
-            base.ClientSize = new Size(0x3fa, 0x2e0);
-            base.Name = "DexHabi";
+            this.ClientSize = new Size(1018, 736);
+            this.Name = "DexHabi";
             this.Text = "Dex Habilidades";
-            base.Controls.SetChildIndex(this.label1, 0);
-            base.Controls.SetChildIndex(this.textBox_1, 0);
-            base.Controls.SetChildIndex(this.groupBox, 0);
-            base.Controls.SetChildIndex(this.label_1, 0);
-            base.Controls.SetChildIndex(this.button_7, 0);
-            base.Controls.SetChildIndex(this.button_6, 0);
-            base.Controls.SetChildIndex(this.button_5, 0);
-            base.Controls.SetChildIndex(this.button_4, 0);
-            base.Controls.SetChildIndex(this.button_3, 0);
-            base.Controls.SetChildIndex(this.button_2, 0);
-            base.Controls.SetChildIndex(this.button_1, 0);
+            this.Controls.SetChildIndex(this.label1, 0);
+            this.Controls.SetChildIndex(this.textBox_1, 0);
+            this.Controls.SetChildIndex(this.groupBox, 0);
+            this.Controls.SetChildIndex(this.label_1, 0);
+            this.Controls.SetChildIndex(this.button_7, 0);
+            this.Controls.SetChildIndex(this.button_6, 0);
+            this.Controls.SetChildIndex(this.button_5, 0);
+            this.Controls.SetChildIndex(this.button_4, 0);
+            this.Controls.SetChildIndex(this.button_3, 0);
+            this.Controls.SetChildIndex(this.button_2, 0);
+            this.Controls.SetChildIndex(this.button_1, 0);
             this.groupBox.ResumeLayout(false);
             this.controlDescripcion.ResumeLayout(false);
             this.controlDescripcion.PerformLayout();
             this.flowLayoutPanel.ResumeLayout(false);
             this.groupBox1.ResumeLayout(false);
             this.tabControl1.ResumeLayout(false);
-            base.ResumeLayout(false);
-            base.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
         }
 
         private void InitializeComponentDexHabi()
@@ -145,9 +145,9 @@ namespace Enciclopedia_Pokemon___Talbezo
             else
             {
                 this.imageList.Dispose();
-                // Without per-item images the list uses tile view with 76 x 76 tiles (0x4c).
+                // Without per-item images the list uses tile view with 76 x 76 tiles.
                 this.controlLista.View = System.Windows.Forms.View.Tile;
-                this.controlLista.TileSize = new Size(0x4c, 0x4c);
+                this.controlLista.TileSize = new Size(76, 76);
             }
             this.controlListaItems = new System.Windows.Forms.ListViewItem[this.Habilidades.Length];
             // Slot 0 is an empty placeholder; real abilities start at index 1, which every loop
@@ -194,9 +194,9 @@ namespace Enciclopedia_Pokemon___Talbezo
 
         public void OrdenarPor_(int porCualMetodo, int desde, int hasta, bool sobreordenar)
         {
-            int[] numArray;
+            int[] ItemOrden;
             bool stt_Invertir = false;
-            System.Collections.Generic.SortedList<int, int> source = new System.Collections.Generic.SortedList<int, int>();
+            System.Collections.Generic.SortedList<int, int> SortedListHabilidadesOrden = new System.Collections.Generic.SortedList<int, int>();
             if (porCualMetodo == 1)
             {
                 for (int i = 1; i < this.Habilidades.Length; i++)
@@ -207,7 +207,7 @@ namespace Enciclopedia_Pokemon___Talbezo
                     {
                         // SortedList keeps abilities in ascending Numer order; Add throws if two
                         // abilities share a Numer.
-                        source.Add(this.Habilidades[i].Numer, i);
+                        SortedListHabilidadesOrden.Add(this.Habilidades[i].Numer, i);
                     }
                 }
                 this.textGroupBox = "Número   :   " + desde + " - " + hasta;
@@ -217,25 +217,25 @@ namespace Enciclopedia_Pokemon___Talbezo
                 // Only method 1, by number, is handled; any other value throws.
                 throw new SystemException();
             }
-            numArray = new int[source.Values.Count];
+            ItemOrden = new int[SortedListHabilidadesOrden.Values.Count];
             if (stt_Invertir)
             {
                 int index = 0;
-                for (int i = numArray.Length - 1; i >= 0; i--)
+                for (int i = ItemOrden.Length - 1; i >= 0; i--)
                 {
-                    numArray[index++] = source.Values[i];
+                    ItemOrden[index++] = SortedListHabilidadesOrden.Values[i];
                 }
             }
             else
             {
                 int j = 0;
-                for (int i = 0; i < numArray.Length; i++)
+                for (int i = 0; i < ItemOrden.Length; i++)
                 {
-                    numArray[j++] = source.Values[i];
+                    ItemOrden[j++] = SortedListHabilidadesOrden.Values[i];
                 }
             }
-            this.CrearLista(numArray);
-            this.AgregarAlHistorialOrden(this.textGroupBox, numArray);
+            this.CrearLista(ItemOrden);
+            this.AgregarAlHistorialOrden(this.textGroupBox, ItemOrden);
             if (this.Created)
             {
                 if (1 == this.controlLista.SelectedItems.Count)

@@ -39,7 +39,7 @@ namespace Enciclopedia_Pokemon___Talbezo
             this.flowLayoutPanel.SuspendLayout();
             this.groupBox1.SuspendLayout();
             ((ISupportInitialize)(this.pictureBox1)).BeginInit();
-            base.SuspendLayout();
+            this.SuspendLayout();
             this.controlDescripcion.Controls.Add(this.flowLayoutPanel);
             this.flowLayoutPanel.AutoSize = true;
             this.flowLayoutPanel.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -83,28 +83,28 @@ namespace Enciclopedia_Pokemon___Talbezo
             this.pictureBox1.SizeMode = PictureBoxSizeMode.Zoom;
             this.pictureBox1.TabIndex = 0;
             this.pictureBox1.TabStop = false;
-            base.ClientSize = new Size(1018, 736);
-            base.Name = "DexMovi";
+            this.ClientSize = new Size(1018, 736);
+            this.Name = "DexMovi";
             this.Text = "Dex Movimientos";
-            base.Controls.SetChildIndex(this.label1, 0);
-            base.Controls.SetChildIndex(this.textBox_1, 0);
-            base.Controls.SetChildIndex(this.groupBox, 0);
-            base.Controls.SetChildIndex(this.label_1, 0);
-            base.Controls.SetChildIndex(this.button_7, 0);
-            base.Controls.SetChildIndex(this.button_6, 0);
-            base.Controls.SetChildIndex(this.button_5, 0);
-            base.Controls.SetChildIndex(this.button_4, 0);
-            base.Controls.SetChildIndex(this.button_3, 0);
-            base.Controls.SetChildIndex(this.button_2, 0);
-            base.Controls.SetChildIndex(this.button_1, 0);
+            this.Controls.SetChildIndex(this.label1, 0);
+            this.Controls.SetChildIndex(this.textBox_1, 0);
+            this.Controls.SetChildIndex(this.groupBox, 0);
+            this.Controls.SetChildIndex(this.label_1, 0);
+            this.Controls.SetChildIndex(this.button_7, 0);
+            this.Controls.SetChildIndex(this.button_6, 0);
+            this.Controls.SetChildIndex(this.button_5, 0);
+            this.Controls.SetChildIndex(this.button_4, 0);
+            this.Controls.SetChildIndex(this.button_3, 0);
+            this.Controls.SetChildIndex(this.button_2, 0);
+            this.Controls.SetChildIndex(this.button_1, 0);
             this.groupBox.ResumeLayout(false);
             this.controlDescripcion.ResumeLayout(false);
             this.controlDescripcion.PerformLayout();
             this.flowLayoutPanel.ResumeLayout(false);
             this.groupBox1.ResumeLayout(false);
             ((ISupportInitialize)(this.pictureBox1)).EndInit();
-            base.ResumeLayout(false);
-            base.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
         }
 
         private void InitializeComponentDexMovi()
@@ -128,7 +128,7 @@ namespace Enciclopedia_Pokemon___Talbezo
             {
                 this.imageList.Dispose();
                 this.controlLista.View = System.Windows.Forms.View.Tile;
-                this.controlLista.TileSize = new Size(0x4c, 0x4c);
+                this.controlLista.TileSize = new Size(76, 76);
             }
             this.controlListaItems = new ListViewItem[this.Movimientos.Length];
             this.controlListaItems[0] = new ListViewItem();
@@ -167,15 +167,15 @@ namespace Enciclopedia_Pokemon___Talbezo
 
         public void OrdenarPor_(int porCualMetodo, int desde, int hasta, bool sobreordenar)
         {
-            int[] numArray;
-            System.Collections.Generic.SortedList<int, int> source = new System.Collections.Generic.SortedList<int, int>();
+            int[] ItemOrden;
+            System.Collections.Generic.SortedList<int, int> SortedListMovimientosOrden = new System.Collections.Generic.SortedList<int, int>();
             if (porCualMetodo == 1)
             {
                 for (int i = 1; i < this.Movimientos.Length; i++)
                 {
                     if (((!sobreordenar || this.controlLista.Items.ContainsKey(i.ToString())) && (desde <= this.Movimientos[i].Numer)) && (hasta >= this.Movimientos[i].Numer))
                     {
-                        source.Add(this.Movimientos[i].Numer, i);
+                        SortedListMovimientosOrden.Add(this.Movimientos[i].Numer, i);
                     }
                 }
                 this.textGroupBox = "Número   :   " + desde + " - " + hasta;
@@ -185,13 +185,13 @@ namespace Enciclopedia_Pokemon___Talbezo
                 // Only method 1, by number, is handled; any other value throws.
                 throw new SystemException();
             }
-            numArray = new int[source.Values.Count];
-            for (int i = 0; i < numArray.Length; i++)
+            ItemOrden = new int[SortedListMovimientosOrden.Values.Count];
+            for (int i = 0; i < ItemOrden.Length; i++)
             {
-                numArray[i] = source.Values[i];
+                ItemOrden[i] = SortedListMovimientosOrden.Values[i];
             }
-            this.CrearLista(numArray);
-            this.AgregarAlHistorialOrden(this.textGroupBox, numArray);
+            this.CrearLista(ItemOrden);
+            this.AgregarAlHistorialOrden(this.textGroupBox, ItemOrden);
             if (this.Created)
             {
                 if (1 == this.controlLista.SelectedItems.Count)
