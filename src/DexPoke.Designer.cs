@@ -174,8 +174,8 @@ namespace Enciclopedia_Pokemon___Talbezo
         private System.Windows.Forms.Label[] labelLineEvol;
         private System.Windows.Forms.PictureBox[] pictureBoxLineEvol_Poke;
         private System.Windows.Forms.PictureBox[] pictureBoxLineEvol_Tipo;
-        private int intAux_1;
-        private int intAux_2;
+        private int desplazamientoLista;
+        private int desplazamientoPaginas;
 
         /// <summary> 
         /// Limpiar los recursos que se estén utilizando.

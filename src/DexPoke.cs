@@ -12,8 +12,8 @@ namespace Enciclopedia_Pokemon___Talbezo
         /// <summary>
         /// Only entries 1 and 2 are used here, as suffixes for the level-moves title.
         /// </summary>
-        readonly string[] Aux = {"R.Z.E.Rf.Vh.", "R.Z.E.", "Rf.Vh.", "E.Rf.Vh.", "E(FreBat)\r\nRf.Vh.", "E", "E(FreBat)"};
-        private string stringAux = string.Empty;
+        readonly string[] Juegos = {"R.Z.E.Rf.Vh.", "R.Z.E.", "Rf.Vh.", "E.Rf.Vh.", "E(FreBat)\r\nRf.Vh.", "E", "E(FreBat)"};
+        private string juegosPorNivel = string.Empty;
         private void InitializeComponentDexPoke()
         {
             AjustarForm();
@@ -418,15 +418,15 @@ namespace Enciclopedia_Pokemon___Talbezo
         /// </summary>
         public void OrdenarPor_(int porCualMetodo, int desde, int hasta, bool sobreordenar, bool[] cuales)
         {
-            int[] arrayAux;
-            bool isOdI = false;
+            int[] ItemOrden;
+            bool descendente = false;
             // Each key must be unique, because SortedList.Add throws on a duplicate. Range
             // criteria therefore use value * 1000 + index: the value sets the order and the index
             // breaks ties. For example, a value of 25 at index 7 gives key 25007. This only holds
             // while every index stays below 1000.
-            SortedList<int, int> List = new SortedList<int, int>();
-            SortedList<string, int> NameList;
-            bool bool_1;
+            SortedList<int, int> SortedListPokemonsOrden = new SortedList<int, int>();
+            SortedList<string, int> SortedListNombres;
+            bool buscando;
             switch (porCualMetodo)
             {
                 case 1://Dex Nacional[1]
@@ -441,7 +441,7 @@ namespace Enciclopedia_Pokemon___Talbezo
                             if (desde <= Pokemons[i].Numer[porCualMetodo - 1] && hasta >= Pokemons[i].Numer[porCualMetodo - 1])
                             {
                                 // porCualMetodo 1 reads Numer[0] and 2 reads Numer[1].
-                                List.Add(Pokemons[i].Numer[porCualMetodo - 1] * 1000 + i, i);
+                                SortedListPokemonsOrden.Add(Pokemons[i].Numer[porCualMetodo - 1] * 1000 + i, i);
                             }
                         }
                     }
@@ -456,7 +456,7 @@ namespace Enciclopedia_Pokemon___Talbezo
                     textGroupBox += "   :   " + desde + " - " + hasta;
                     break;
                 case 3://Nombre[3]
-                    NameList = new SortedList<string, int>();
+                    SortedListNombres = new SortedList<string, int>();
                     for (int i = 1; i < Pokemons.Length; i++)
                     {
                         if (!sobreordenar || controlLista.Items.ContainsKey(i.ToString()))
@@ -468,29 +468,29 @@ namespace Enciclopedia_Pokemon___Talbezo
                                 // The names become the sort keys, so two creatures with the same
                                 // name would make Add throw. The order follows the default string
                                 // comparer.
-                                NameList.Add(Pokemons[i].Nombr, i);
+                                SortedListNombres.Add(Pokemons[i].Nombr, i);
                             }
                         }
                     }
-                    for (int i = 0; i < NameList.Count; i++)
+                    for (int i = 0; i < SortedListNombres.Count; i++)
                     {
-                        // Sequential keys 0..n-1 keep the alphabetical order of NameList in List,
-                        // which only accepts int keys.
-                        List.Add(i, NameList.Values[i]);
+                        // Sequential keys 0..n-1 keep the alphabetical order of SortedListNombres in
+                        // SortedListPokemonsOrden, which only accepts int keys.
+                        SortedListPokemonsOrden.Add(i, SortedListNombres.Values[i]);
                     }
                     textGroupBox = "Nombre   :   " + char.ToUpper((char)desde) + " - " + char.ToUpper((char)hasta);
                     break;
                 case 4://Altura[4]
-                    // isOdI makes the result come out in descending order; the reversal happens
+                    // descendente makes the result come out in descending order; the reversal happens
                     // after the switch.
-                    isOdI = true;
+                    descendente = true;
                     for (int i = 1; i < Pokemons.Length; i++)
                     {
                         if (!sobreordenar || controlLista.Items.ContainsKey(i.ToString()))
                         {
                             if (desde <= Pokemons[i].Altur && hasta >= Pokemons[i].Altur)
                             {
-                                List.Add(Pokemons[i].Altur * 1000 + i, i);
+                                SortedListPokemonsOrden.Add(Pokemons[i].Altur * 1000 + i, i);
                             }
                         }
                     }
@@ -499,14 +499,14 @@ namespace Enciclopedia_Pokemon___Talbezo
                     textGroupBox = "Altura   :   " + desde * 0.1 + "m. - " + hasta * 0.1 + "m.";
                     break;
                 case 5://Peso[5]
-                    isOdI = true;
+                    descendente = true;
                     for (int i = 1; i < Pokemons.Length; i++)
                     {
                         if (!sobreordenar || controlLista.Items.ContainsKey(i.ToString()))
                         {
                             if (desde <= Pokemons[i].Peso && hasta >= Pokemons[i].Peso)
                             {
-                                List.Add(Pokemons[i].Peso * 1000 + i, i);
+                                SortedListPokemonsOrden.Add(Pokemons[i].Peso * 1000 + i, i);
                             }
                         }
                     }
@@ -525,21 +525,21 @@ namespace Enciclopedia_Pokemon___Talbezo
                             {
                                 if (desde == Pokemons[i].Tipo[0] || desde == Pokemons[i].Tipo[1])
                                 {
-                                    List.Add(i, i);
+                                    SortedListPokemonsOrden.Add(i, i);
                                 }
                             }
                             else if (hasta == desde)
                             {
                                 if (0 == Pokemons[i].Tipo[1] && desde == Pokemons[i].Tipo[0])
                                 {
-                                    List.Add(i, i);
+                                    SortedListPokemonsOrden.Add(i, i);
                                 }
                             }
                             else if (
                                 desde == Pokemons[i].Tipo[0] && hasta == Pokemons[i].Tipo[1] ||
                                 hasta == Pokemons[i].Tipo[0] && desde == Pokemons[i].Tipo[1])
                             {
-                                List.Add(i, i);
+                                SortedListPokemonsOrden.Add(i, i);
                             }
                         }
                     }
@@ -570,21 +570,21 @@ namespace Enciclopedia_Pokemon___Talbezo
                             {
                                 if (desde == Pokemons[i].Habil[0] || desde == Pokemons[i].Habil[1])
                                 {
-                                    List.Add(i, i);
+                                    SortedListPokemonsOrden.Add(i, i);
                                 }
                             }
                             else if (hasta == desde)
                             {
                                 if (0 == Pokemons[i].Habil[1] && desde == Pokemons[i].Habil[0])
                                 {
-                                    List.Add(i, i);
+                                    SortedListPokemonsOrden.Add(i, i);
                                 }
                             }
                             else if (
                                 desde == Pokemons[i].Habil[0] && hasta == Pokemons[i].Habil[1] ||
                                 hasta == Pokemons[i].Habil[0] && desde == Pokemons[i].Habil[1])
                             {
-                                List.Add(i, i);
+                                SortedListPokemonsOrden.Add(i, i);
                             }
                         }
                     }
@@ -613,7 +613,7 @@ namespace Enciclopedia_Pokemon___Talbezo
                         {
                             if (desde == Pokemons[i].Color)
                             {
-                                List.Add(i, i);
+                                SortedListPokemonsOrden.Add(i, i);
                             }
                         }
                     }
@@ -626,14 +626,14 @@ namespace Enciclopedia_Pokemon___Talbezo
                         {
                             if (desde == Pokemons[i].Habit)
                             {
-                                List.Add(i, i);
+                                SortedListPokemonsOrden.Add(i, i);
                             }
                         }
                     }
                     textGroupBox = "Hábitat   :   " + Habitats[desde].Nombr[0];
                     break;
                 case 10: case 11://STATs[10] | PE[11]
-                    isOdI = true;
+                    descendente = true;
                     for (int i = 1; i < Pokemons.Length; i++)
                     {
                         if (!sobreordenar || controlLista.Items.ContainsKey(i.ToString()))
@@ -667,7 +667,7 @@ namespace Enciclopedia_Pokemon___Talbezo
                                 contAux >= 0.1 * desde * length && 
                                 contAux <= 0.1 * hasta * length)
                             {
-                                List.Add(contAux * 1000 + i, i);
+                                SortedListPokemonsOrden.Add(contAux * 1000 + i, i);
                             }
                         }
                     }
@@ -721,7 +721,7 @@ namespace Enciclopedia_Pokemon___Talbezo
                         {
                             if (desde == Pokemons[i].Gener)
                             {
-                                List.Add(i, i);
+                                SortedListPokemonsOrden.Add(i, i);
                             }
                         }
                     }
@@ -738,21 +738,21 @@ namespace Enciclopedia_Pokemon___Talbezo
                                     desde == Pokemons[i].GruHue[0] ||
                                     desde == Pokemons[i].GruHue[1])
                                 {
-                                    List.Add(i, i);
+                                    SortedListPokemonsOrden.Add(i, i);
                                 }
                             }
                             else if (hasta == desde)
                             {
                                 if (0 == Pokemons[i].GruHue[1] && desde == Pokemons[i].GruHue[0])
                                 {
-                                    List.Add(i, i);
+                                    SortedListPokemonsOrden.Add(i, i);
                                 }
                             }
                             else if (
                                 desde == Pokemons[i].GruHue[0] && hasta == Pokemons[i].GruHue[1] ||
                                 hasta == Pokemons[i].GruHue[0] && desde == Pokemons[i].GruHue[1])
                             {
-                                List.Add(i, i);
+                                SortedListPokemonsOrden.Add(i, i);
                             }
                         }
                     }
@@ -785,7 +785,7 @@ namespace Enciclopedia_Pokemon___Talbezo
                         {
                             if (desde == Pokemons[i].PasEcl)
                             {
-                                List.Add(i, i);
+                                SortedListPokemonsOrden.Add(i, i);
                             }
                         }
                     }
@@ -804,7 +804,7 @@ namespace Enciclopedia_Pokemon___Talbezo
                             if (desde == Objetos.Length && 0 != Pokemons[i].Objet[0][0] ||
                                 desde == Pokemons[i].Objet[0][0] || desde == Pokemons[i].Objet[1][0])
                             {
-                                List.Add(i, i);
+                                SortedListPokemonsOrden.Add(i, i);
                             }
                         }
                     }
@@ -824,21 +824,21 @@ namespace Enciclopedia_Pokemon___Talbezo
                         {
                             if (desde == Pokemons[i].Creci)
                             {
-                                List.Add(i, i);
+                                SortedListPokemonsOrden.Add(i, i);
                             }
                         }
                     }
                     textGroupBox = "Crecimiento   :   " + Crecimientos[desde].Nombr[0];
                     break;
                 case 17://Experiencia[17]
-                    isOdI = true;
+                    descendente = true;
                     for (int i = 1; i < Pokemons.Length; i++)
                     {
                         if (!sobreordenar || controlLista.Items.ContainsKey(i.ToString()))
                         {
                             if (desde <= Pokemons[i].Exper && hasta >= Pokemons[i].Exper)
                             {
-                                List.Add(Pokemons[i].Exper * 1000 + i, i);
+                                SortedListPokemonsOrden.Add(Pokemons[i].Exper * 1000 + i, i);
                             }
                         }
                     }
@@ -851,21 +851,21 @@ namespace Enciclopedia_Pokemon___Talbezo
                         {
                             if (desde <= Pokemons[i].Captu && hasta >= Pokemons[i].Captu)
                             {
-                                List.Add(Pokemons[i].Captu * 1000 + i, i);
+                                SortedListPokemonsOrden.Add(Pokemons[i].Captu * 1000 + i, i);
                             }
                         }
                     }
                     textGroupBox = "Captura   :   " + desde + " - " + hasta;
                     break;
                 case 19://Felicidad[19]
-                    isOdI = true;
+                    descendente = true;
                     for (int i = 1; i < Pokemons.Length; i++)
                     {
                         if (!sobreordenar || controlLista.Items.ContainsKey(i.ToString()))
                         {
                             if (desde <= Pokemons[i].Felic && hasta >= Pokemons[i].Felic)
                             {
-                                List.Add(Pokemons[i].Felic * 1000 + i, i);
+                                SortedListPokemonsOrden.Add(Pokemons[i].Felic * 1000 + i, i);
                             }
                         }
                     }
@@ -879,8 +879,8 @@ namespace Enciclopedia_Pokemon___Talbezo
                             // The flag stops the search at the first matching source, so a
                             // creature is added at most once. A second Add with the same key i
                             // would throw.
-                            bool_1 = true;
-                            if (bool_1 && cuales[0])
+                            buscando = true;
+                            if (buscando && cuales[0])
                             {
                                 // Each of these searches starts at element 1, so element 0 of the
                                 // list is never compared.
@@ -888,25 +888,25 @@ namespace Enciclopedia_Pokemon___Talbezo
                                 {
                                     if (desde == Pokemons[i].MovNiv[1][j])
                                     {
-                                        List.Add(i, i);
-                                        bool_1 = false;
+                                        SortedListPokemonsOrden.Add(i, i);
+                                        buscando = false;
                                         break;
                                     }
                                 }
                             }
-                            if (bool_1 && cuales[1])
+                            if (buscando && cuales[1])
                             {
                                 for (int j = 1; j < Pokemons[i].MovEns.Length; j++)
                                 {
                                     if (desde == ReferenciasMoviEnse[Pokemons[i].MovEns[j]].RefMovEns)
                                     {
-                                        List.Add(i, i);
-                                        bool_1 = false;
+                                        SortedListPokemonsOrden.Add(i, i);
+                                        buscando = false;
                                         break;
                                     }
                                 }
                             }
-                            if (bool_1 && cuales[2])
+                            if (buscando && cuales[2])
                             {
                                 for (int j = 1; j < Pokemons[i].MovEnsTut.Length; j++)
                                 {
@@ -914,13 +914,13 @@ namespace Enciclopedia_Pokemon___Talbezo
                                     // same reference table than MovEns entries.
                                     if (desde == ReferenciasMoviEnse[Pokemons[i].MovEnsTut[j] + 58].RefMovEns)
                                     {
-                                        List.Add(i, i);
-                                        bool_1 = false;
+                                        SortedListPokemonsOrden.Add(i, i);
+                                        buscando = false;
                                         break;
                                     }
                                 }
                             }
-                            if (bool_1 && cuales[3])
+                            if (buscando && cuales[3])
                             {
                                 int auxint;
                                 // A breeding list that is empty, or whose first element is
@@ -939,8 +939,8 @@ namespace Enciclopedia_Pokemon___Talbezo
                                 {
                                     if (desde == Pokemons[auxint].MovCri[j])
                                     {
-                                        List.Add(i, i);
-                                        bool_1 = false;
+                                        SortedListPokemonsOrden.Add(i, i);
+                                        buscando = false;
                                         break;
                                     }
                                 }
@@ -977,28 +977,25 @@ namespace Enciclopedia_Pokemon___Talbezo
                 default:
                     throw new SystemException();
             }
-            // The label is read here, before CrearLista and the history calls, and stored together
-            // with the result.
-            string f = textGroupBox;
-            arrayAux = new int[List.Values.Count];
-            if (isOdI)
+            ItemOrden = new int[SortedListPokemonsOrden.Values.Count];
+            if (descendente)
             {
                 // Reverses the ascending SortedList order, so the largest values come first.
-                for (int i = arrayAux.Length - 1, j = 0; 0 <= i; i--)
+                for (int i = ItemOrden.Length - 1, j = 0; 0 <= i; i--)
                 {
-                    arrayAux[j++] = List.Values[i];
+                    ItemOrden[j++] = SortedListPokemonsOrden.Values[i];
                 }
             }
             else
             {
-                for (int i = 0, j = 0; i < arrayAux.Length; i++)
+                for (int i = 0, j = 0; i < ItemOrden.Length; i++)
                 {
-                    arrayAux[j++] = List.Values[i];
+                    ItemOrden[j++] = SortedListPokemonsOrden.Values[i];
                 }
             }
 
-            CrearLista(arrayAux);
-            AgregarAlHistorialOrden(f, arrayAux);
+            CrearLista(ItemOrden);
+            AgregarAlHistorialOrden(textGroupBox, ItemOrden);
             if (Created)
             {
                 if (1 == controlLista.SelectedItems.Count)
@@ -1143,8 +1140,8 @@ namespace Enciclopedia_Pokemon___Talbezo
         private void listView3o1o_MouseDown(object sender, MouseEventArgs e)
         {
             ListView listView = (ListView)sender;
-            ((ScrollableControl)listView.Parent).AutoScrollPosition = new Point(0, intAux_1);
-            splitContainer3.Panel1.AutoScrollPosition = new Point(intAux_2, 0);
+            ((ScrollableControl)listView.Parent).AutoScrollPosition = new Point(0, desplazamientoLista);
+            splitContainer3.Panel1.AutoScrollPosition = new Point(desplazamientoPaginas, 0);
             // Clears the selection one entry at a time before the new pair is selected.
             while (0 < listView.SelectedIndices.Count)
             {
@@ -1185,8 +1182,8 @@ namespace Enciclopedia_Pokemon___Talbezo
         {
             // AutoScrollPosition is read back as negative, so it is negated to get the position to
             // restore.
-            intAux_1 = -1 * ((ScrollableControl)((Control)sender).Parent).AutoScrollPosition.Y;
-            intAux_2 = -1 * splitContainer3.Panel1.AutoScrollPosition.X;
+            desplazamientoLista = -1 * ((ScrollableControl)((Control)sender).Parent).AutoScrollPosition.Y;
+            desplazamientoPaginas = -1 * splitContainer3.Panel1.AutoScrollPosition.X;
         }
 
         private void listView3o1o_DoubleClick(object sender, EventArgs e)
@@ -1227,7 +1224,7 @@ namespace Enciclopedia_Pokemon___Talbezo
                 if (posicion < mitad)
                 {
                     // Reuses the suffix last chosen by the level-moves panel.
-                    groupBox3.Text = "Movimientos - Por Nivel" + stringAux;
+                    groupBox3.Text = "Movimientos - Por Nivel" + juegosPorNivel;
                 }
                 else if (posicion >= mitad && posicion < 3 * splitContainer3.Panel1.Width / 2)
                 {
@@ -1250,14 +1247,14 @@ namespace Enciclopedia_Pokemon___Talbezo
             {
                 if (panel3o1o1.Width / -2 < panel3o1o1.AutoScrollPosition.X)
                 {
-                    // The suffix is kept in stringAux so the outer panel's title can reuse it.
-                    stringAux = " - " + Aux[1];
+                    // The suffix is kept in juegosPorNivel so the outer panel's title can reuse it.
+                    juegosPorNivel = " - " + Juegos[1];
                 }
                 else
                 {
-                    stringAux = " - " + Aux[2];
+                    juegosPorNivel = " - " + Juegos[2];
                 }
-                groupBox3.Text = "Movimientos - Por Nivel" + stringAux;
+                groupBox3.Text = "Movimientos - Por Nivel" + juegosPorNivel;
             }
         }
 
