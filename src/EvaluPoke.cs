@@ -313,7 +313,7 @@ namespace Enciclopedia_Pokemon___Talbezo
             for (i = 1; i <= pes.Length; i++)
                 pes[i - 1] = int.Parse(groupBox1o3.Controls["textBox1o3_" + i].Text);
             // Calculo de los STATs o de sus VI / PE
-            int sees, dess; // temporales: extremo inferior y superior del rango
+            int inferior, superior; // temporales: extremo inferior y superior del rango
             // The panel colour doubles as the mode flag. Control on panel1o2 means the VI/PE panel
             // is active and stats are computed forward. Otherwise stats are the input and VI or PE
             // are solved back.
@@ -351,42 +351,42 @@ namespace Enciclopedia_Pokemon___Talbezo
                     // pair brackets every IV whose truncated product lands on the entered stat.
                     // Example: L=50, B=45, EV=0, Stat=120 gives ceil(60*100/50)=120 minus 90 = 30,
                     // and floor((61*100-1)/50)=121 minus 90 = 31, so the label shows 30-31.
-                    sees = StaticPkm.Acotar_0y31((int)Math.Ceiling((STATs[0] - niv - 10) * 100.0 / niv) - 2 *bases[0] - pes[0] / 4);
-                    dess = StaticPkm.Acotar_0y31((int)Math.Floor(((STATs[0] - niv - 10 + 1) * 100.0 - 1) / niv) - 2 *bases[0] - pes[0] / 4);
-                    if (sees == dess) label1o2_1.Text = sees.ToString();
-                    else label1o2_1.Text = sees + "-" + dess;
+                    inferior = StaticPkm.Acotar_0y31((int)Math.Ceiling((STATs[0] - niv - 10) * 100.0 / niv) - 2 *bases[0] - pes[0] / 4);
+                    superior = StaticPkm.Acotar_0y31((int)Math.Floor(((STATs[0] - niv - 10 + 1) * 100.0 - 1) / niv) - 2 *bases[0] - pes[0] / 4);
+                    if (inferior == superior) label1o2_1.Text = inferior.ToString();
+                    else label1o2_1.Text = inferior + "-" + superior;
                     // The midpoint (integer division) is written back to the textbox, so later
                     // sums and the min/max limits use one concrete value from the range.
-                    textBox1o2_1.Text = ((sees + dess) / 2).ToString();
+                    textBox1o2_1.Text = ((inferior + superior) / 2).ToString();
                     for (i = 2; i <= bases.Length; i++)
                     {
                         // Same inversion for the other stats, peeled in two layers: first undo the
                         // temperament factor (x/10, tenths), then the +5 and the level division.
                         // Each layer takes a ceiling for the low end and a floor of (next value
                         // minus a unit) for the high end, so the whole truncation range is kept.
-                        sees = StaticPkm.Acotar_0y31((int)Math.Ceiling(((int)Math.Ceiling(STATs[i - 1] * 10.0 / naturascala[i - 1]) - 5) * 100.0 / niv) - 2 *bases[i - 1] - pes[i - 1] / 4);
-                        dess = StaticPkm.Acotar_0y31((int)Math.Floor((((int)Math.Floor(((STATs[i - 1] + 1) * 10.0 - 1) / naturascala[i - 1]) - 5 + 1) * 100.0 - 1) / niv) - 2 *bases[i - 1] - pes[i - 1] / 4);
-                        groupBox1o2.Controls["label1o2_" + i].Text = (sees == dess) ? sees.ToString() : sees + "-" + dess;
-                        groupBox1o2.Controls["textBox1o2_" + i].Text = ((sees + dess) / 2).ToString();
+                        inferior = StaticPkm.Acotar_0y31((int)Math.Ceiling(((int)Math.Ceiling(STATs[i - 1] * 10.0 / naturascala[i - 1]) - 5) * 100.0 / niv) - 2 *bases[i - 1] - pes[i - 1] / 4);
+                        superior = StaticPkm.Acotar_0y31((int)Math.Floor((((int)Math.Floor(((STATs[i - 1] + 1) * 10.0 - 1) / naturascala[i - 1]) - 5 + 1) * 100.0 - 1) / niv) - 2 *bases[i - 1] - pes[i - 1] / 4);
+                        groupBox1o2.Controls["label1o2_" + i].Text = (inferior == superior) ? inferior.ToString() : inferior + "-" + superior;
+                        groupBox1o2.Controls["textBox1o2_" + i].Text = ((inferior + superior) / 2).ToString();
                     }
                 }
                 // Calcular a PE
                 else
                 {
                     // With IVs fixed, the unknown is EV/4, bounded 0..63. A quarter-unit q covers
-                    // raw points 4q..4q+3, which is why the label widens to (4*sees)-(4*dess+3).
-                    sees = StaticPkm.Acotar_0y63((int)Math.Ceiling((STATs[0] - niv - 10) * 100.0 / niv) - 2 *bases[0] - vis[0]);
-                    dess = StaticPkm.Acotar_0y63((int)Math.Floor(((STATs[0] - niv - 10 + 1) * 100.0 - 1) / niv) - 2 *bases[0] - vis[0]);
-                    label1o3_1.Text = (4 * sees) + "-" + (4 * dess + 3);
+                    // raw points 4q..4q+3, which is why the label widens to (4*inferior)-(4*superior+3).
+                    inferior = StaticPkm.Acotar_0y63((int)Math.Ceiling((STATs[0] - niv - 10) * 100.0 / niv) - 2 *bases[0] - vis[0]);
+                    superior = StaticPkm.Acotar_0y63((int)Math.Floor(((STATs[0] - niv - 10 + 1) * 100.0 - 1) / niv) - 2 *bases[0] - vis[0]);
+                    label1o3_1.Text = (4 * inferior) + "-" + (4 * superior + 3);
                     // The textbox gets the midpoint quarter-unit times 4, so it always holds a
                     // multiple of 4 inside the shown range.
-                    textBox1o3_1.Text = (4*((sees + dess) / 2)).ToString();
+                    textBox1o3_1.Text = (4*((inferior + superior) / 2)).ToString();
                     for (i = 2; i <= bases.Length; i++)
                     {
-                        sees = StaticPkm.Acotar_0y63((int)Math.Ceiling(((int)Math.Ceiling(STATs[i-1] * 10.0 / naturascala[i-1]) - 5) * 100.0 / niv) - 2 *bases[i - 1] - vis[i - 1]);
-                        dess = StaticPkm.Acotar_0y63((int)Math.Floor((((int)Math.Floor(((STATs[i-1] + 1) * 10.0 - 1) / naturascala[i-1]) - 5 + 1) * 100.0 - 1) / niv) - 2 *bases[i - 1] - vis[i - 1]);
-                        groupBox1o3.Controls["label1o3_" + i].Text = (4 * sees) + "-" + (4 * dess + 3);
-                        groupBox1o3.Controls["textBox1o3_" + i].Text = (4*((sees + dess) / 2)).ToString();
+                        inferior = StaticPkm.Acotar_0y63((int)Math.Ceiling(((int)Math.Ceiling(STATs[i-1] * 10.0 / naturascala[i-1]) - 5) * 100.0 / niv) - 2 *bases[i - 1] - vis[i - 1]);
+                        superior = StaticPkm.Acotar_0y63((int)Math.Floor((((int)Math.Floor(((STATs[i-1] + 1) * 10.0 - 1) / naturascala[i-1]) - 5 + 1) * 100.0 - 1) / niv) - 2 *bases[i - 1] - vis[i - 1]);
+                        groupBox1o3.Controls["label1o3_" + i].Text = (4 * inferior) + "-" + (4 * superior + 3);
+                        groupBox1o3.Controls["textBox1o3_" + i].Text = (4*((inferior + superior) / 2)).ToString();
                     }
                 }
             }
@@ -418,30 +418,27 @@ namespace Enciclopedia_Pokemon___Talbezo
         /// <param name="cual">Si es true, actualiza las barras y etiquetas de extremos; si no, calcula los limites miniMaxi</param>
         void EstablecerMiniMaxi(bool cual)
         {
-            int naturascala;
-            int[] pokeStat = new int[6];
+            int niv;
+            int[] naturascala = new int[6];
             int[] STAT_Base = new int[6];
-            // The variable named naturascala here holds the level read from textBox1_1, not a
-            // temperament factor.
-            naturascala = int.Parse(textBox1_1.Text);
-            // Same shift as in Calcular_STATs_VI_PE: slot 0 is left 0 for PS. The array reuses the
-            // name pokeStat, but it holds temperament factors in tenths.
+            niv = int.Parse(textBox1_1.Text);
+            // Same shift as in Calcular_STATs_VI_PE: slot 0 is left 0 for PS.
             for (j = 0; j < Naturalezas[numeNatu].STATs.Length; j++) 
-                pokeStat[j + 1] = Naturalezas[numeNatu].STATs[j];
+                naturascala[j + 1] = Naturalezas[numeNatu].STATs[j];
             for (i = 0; i < STAT_Base.Length; i++) 
                 STAT_Base[i] = Pokemons[numePoke].STATs[i];
             if (cual)
             {
-                bool EstremosRelativos;
+                bool extremosAbsolutos;
                 int MinE;
                 int MaxE;
-                if (groupBox1o4.Text.Contains("Absoluto")) EstremosRelativos = true;
-                else if (groupBox1o4.Text.Contains("Relativo")) EstremosRelativos = false;
+                if (groupBox1o4.Text.Contains("Absoluto")) extremosAbsolutos = true;
+                else if (groupBox1o4.Text.Contains("Relativo")) extremosAbsolutos = false;
                 else throw new SystemException();
-                MinE = ((2 * STAT_Base[0]) * naturascala / 100) + naturascala + 10;
+                MinE = ((2 * STAT_Base[0]) * niv / 100) + niv + 10;
                 // 31 + 63 is the top IV plus the top EV quarter-units. Example: B=45, L=100 gives
                 // MinE=90+110=200 and MaxE=184+110=294.
-                MaxE = ((2 * STAT_Base[0] + 31 + 63) * naturascala / 100) + naturascala + 10;
+                MaxE = ((2 * STAT_Base[0] + 31 + 63) * niv / 100) + niv + 10;
                 int x1o4 = int.Parse(textBox1o4_1.Text);
                 // Percent of the way from MinE to MaxE, so it relies on MaxE > MinE and on the
                 // stat already being clamped into that band. Otherwise ProgressBar.Value throws
@@ -451,15 +448,14 @@ namespace Enciclopedia_Pokemon___Talbezo
                 label1o4_2.Text = MaxE.ToString();
                 for (i = 2; i <= STAT_Base.Length; i++)
                 {
-                    // In the mode chosen by EstremosRelativos the factor is forced to 9 for the
-                    // minimum and 11 for the maximum, the widest temperament spread, instead of
-                    // the selected temperament.
-                    if (EstremosRelativos)
-                        pokeStat[i-1] = 9;
-                    MinE = ((2 * STAT_Base[i - 1] * naturascala / 100) + 5) * pokeStat[i-1] / 10;
-                    if (EstremosRelativos)
-                        pokeStat[i - 1] = 11;
-                    MaxE = (((2 * STAT_Base[i - 1] + 31 + 63) * naturascala / 100) + 5) * pokeStat[i - 1] / 10;
+                    // In the absolute mode the factor is forced to 9 for the minimum and 11 for the
+                    // maximum, the widest temperament spread, instead of the selected temperament.
+                    if (extremosAbsolutos)
+                        naturascala[i-1] = 9;
+                    MinE = ((2 * STAT_Base[i - 1] * niv / 100) + 5) * naturascala[i-1] / 10;
+                    if (extremosAbsolutos)
+                        naturascala[i - 1] = 11;
+                    MaxE = (((2 * STAT_Base[i - 1] + 31 + 63) * niv / 100) + 5) * naturascala[i - 1] / 10;
                     x1o4 = int.Parse(groupBox1o4.Controls["textBox1o4_" + i].Text);
                     ((ProgressBar)groupBox1o4.Controls["progressBar1o4_" + i]).Value = (int)Math.Round(((x1o4 - MinE) /(0.01 * (MaxE - MinE))));
                     groupBox1o4.Controls["label1o4_" + (2*i-1)].Text = MinE.ToString();
@@ -498,12 +494,12 @@ namespace Enciclopedia_Pokemon___Talbezo
                     for (i = 1; i <= posicionaS.Length; i++)
                         posicionaS[i - 1] = int.Parse(groupBox1o2.Controls["textBox1o2_" + i].Text);
                 }
-                miniMaxi[0][0] = ((2 * STAT_Base[0] + posicionaS[0]) * naturascala / 100) + naturascala + 10;
-                miniMaxi[1][0] = ((2 * STAT_Base[0] + posicionaS[0] + puntS) * naturascala / 100) + naturascala + 10;
+                miniMaxi[0][0] = ((2 * STAT_Base[0] + posicionaS[0]) * niv / 100) + niv + 10;
+                miniMaxi[1][0] = ((2 * STAT_Base[0] + posicionaS[0] + puntS) * niv / 100) + niv + 10;
                 for (i = 1; i < miniMaxi[0].Length; i++)
                 {
-                    miniMaxi[0][i] = ((2 * STAT_Base[i] + posicionaS[i]) * naturascala / 100 + 5) * pokeStat[i] / 10;
-                    miniMaxi[1][i] = ((2 * STAT_Base[i] + posicionaS[i] + puntS) * naturascala / 100 + 5) * pokeStat[i] / 10;
+                    miniMaxi[0][i] = ((2 * STAT_Base[i] + posicionaS[i]) * niv / 100 + 5) * naturascala[i] / 10;
+                    miniMaxi[1][i] = ((2 * STAT_Base[i] + posicionaS[i] + puntS) * niv / 100 + 5) * naturascala[i] / 10;
                 }
             }
         }
