@@ -43,7 +43,7 @@ namespace Enciclopedia_Pokemon___Talbezo
                     {
                         // Example: object 224 reads ReferenciasMoviEnse[1], and object 281 reads
                         // ReferenciasMoviEnse[58].
-                        imageList.Images.Add(Image.FromFile(Application.StartupPath + "/" + ImagenesMovimiento.Get(Movimientos[(int)ReferenciasMoviEnse[i - 223].RefMovEns].Tipo)));
+                        imageList.Images.Add(Image.FromFile(Application.StartupPath + "/" + ImagenesMovimiento.Get(Movimientos[ReferenciasMoviEnse[i - 223].RefMovEns].Tipo)));
                     }
                 }
             }
@@ -105,7 +105,7 @@ namespace Enciclopedia_Pokemon___Talbezo
             }
             else
             {
-                pictureBox1.Image = Image.FromFile(Application.StartupPath + "/" + ImagenesMovimiento.Get(Movimientos[(int)ReferenciasMoviEnse[numeObje - 223].RefMovEns].Tipo));
+                pictureBox1.Image = Image.FromFile(Application.StartupPath + "/" + ImagenesMovimiento.Get(Movimientos[ReferenciasMoviEnse[numeObje - 223].RefMovEns].Tipo));
             }
             label1_1.Text = "N° " + Objeto.Numer;
             label1_2.Text = Objeto.Nombr[0] + "\r\n(" + Objeto.Nombr[1] + ")";
@@ -132,7 +132,7 @@ namespace Enciclopedia_Pokemon___Talbezo
                             {
                                 // Keys are Numer values, so SortedList keeps them ascending. Two
                                 // objects with the same Numer make Add throw.
-                                SortedListObjetosOrden.Add((int)Objetos[i].Numer, i);
+                                SortedListObjetosOrden.Add(Objetos[i].Numer, i);
                             }
                         }
                     }

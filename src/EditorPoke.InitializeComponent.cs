@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 
 using System.Windows.Forms;
-using Enciclopedia_Pokemon___Talbezo;
 
 namespace Enciclopedia_Pokemon___Talbezo
 {

@@ -333,7 +333,7 @@ namespace Enciclopedia_Pokemon___Talbezo
             private readonly byte potencia;
             private readonly byte precision;
             private readonly byte pP;
-            private readonly byte tipoCorcunso;
+            private readonly byte tipoConcurso;
             private readonly byte[] exhibicionInhibicion = new byte[2];
             private readonly string descripcion;
             private readonly byte descripcionConcurso;
@@ -373,7 +373,7 @@ namespace Enciclopedia_Pokemon___Talbezo
                     this.potencia = par3TipPot[1];
                     this.precision = par3TipPot[2];
                     this.pP = par3TipPot[3];
-                    this.tipoCorcunso = par3TipPot[4];
+                    this.tipoConcurso = par3TipPot[4];
                     this.exhibicionInhibicion[0] = par3TipPot[5]; this.exhibicionInhibicion[1] = par3TipPot[6];
                     this.descripcion = par2NomDes[2];
                     this.descripcionConcurso = par3TipPot[7];
@@ -438,7 +438,7 @@ namespace Enciclopedia_Pokemon___Talbezo
             {
                 get
                 {
-                    return this.tipoCorcunso;
+                    return this.tipoConcurso;
                 }
             }
             public byte[] ExhInh
@@ -687,9 +687,9 @@ namespace Enciclopedia_Pokemon___Talbezo
                 this.nombre[0] = this.nombre[1] = string.Empty;
                 // The default constructor sets all 18 entries to 10. 10 is the value this table
                 // uses when no other entry is given.
-                for (int int_i = 0; int_i < this.eficacia.Length; int_i++)
+                for (int i = 0; i < this.eficacia.Length; i++)
                 {
-                    this.eficacia[int_i] = 10;
+                    this.eficacia[i] = 10;
                 }
             }
             public Tipo(string[] par1Nombr, byte[] par2Efica)
