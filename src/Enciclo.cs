@@ -216,25 +216,25 @@ namespace Enciclopedia_Pokemon___Talbezo
             return numeros;
         }
 
-        private static byte[] B(string[] valores)
+        private static byte[] Bytes(string[] valores)
         {
             return valores.Select(byte.Parse).ToArray();
         }
 
-        private static ushort[] U(string[] valores)
+        private static ushort[] UShorts(string[] valores)
         {
             return valores.Select(ushort.Parse).ToArray();
         }
 
         private void CargarDatos()
         {
-            this.Tipos = Tabla("Tipos", f => new Tipo(f[0], B(f[1])));
-            this.Naturalezas = Tabla("Naturalezas", f => new Naturaleza(B(f[0]), f[1]));
+            this.Tipos = Tabla("Tipos", f => new Tipo(f[0], Bytes(f[1])));
+            this.Naturalezas = Tabla("Naturalezas", f => new Naturaleza(Bytes(f[0]), f[1]));
             this.Habilidades = Tabla("Habilidades", f => new Habilidad(byte.Parse(f[0][0]), f[1]));
             this.Objetos = Tabla("Objetos", f => new Objeto(ushort.Parse(f[0][0]), f[1]));
-            this.Movimientos = Tabla("Movimientos", f => new Movimiento(ushort.Parse(f[0][0]), f[1], B(f[2]),
+            this.Movimientos = Tabla("Movimientos", f => new Movimiento(ushort.Parse(f[0][0]), f[1], Bytes(f[2]),
                 f[3].Select(sbyte.Parse).ToArray(), f[4].Select(bool.Parse).ToArray(), f[5]));
-            this.Generos = Tabla("Generos", f => new Genero(B(f[0])));
+            this.Generos = Tabla("Generos", f => new Genero(Bytes(f[0])));
             this.GruposHuevo = Tabla("GruposHuevo", f => new GrupoHuevo(f[0]));
             this.PasosEclosion = Tabla("PasosEclosion", f => new ObjectPkm.PasosEclosion(byte.Parse(f[0][0])));
             this.Crecimientos = Tabla("Crecimientos", f => new Crecimiento(f[0], uint.Parse(f[1][0])));
@@ -242,9 +242,9 @@ namespace Enciclopedia_Pokemon___Talbezo
             this.Habitats = Tabla("Habitats", f => new Habitat(f[0]));
             this.TiposEvolucion = Tabla("TiposEvolucion", f => new TipoEvolucion(f[0]));
             this.ReferenciasMoviEnse = Tabla("ReferenciasMoviEnse", f => new ReferenciaMoviEnse(ushort.Parse(f[0][0])));
-            this.Pokemons = Tabla("Pokemons", f => new Pokemon(U(f[0]), f[1], f[2], f[3], B(f[4]),
-                new ushort[][] { U(f[5]), U(f[6]) }, B(f[7]), B(f[8]), new ushort[][] { U(f[9]), U(f[10]) },
-                B(f[11]), B(f[12]), U(f[13]), new string[][] { f[14], f[15] }));
+            this.Pokemons = Tabla("Pokemons", f => new Pokemon(UShorts(f[0]), f[1], f[2], f[3], Bytes(f[4]),
+                new ushort[][] { UShorts(f[5]), UShorts(f[6]) }, Bytes(f[7]), Bytes(f[8]), new ushort[][] { UShorts(f[9]), UShorts(f[10]) },
+                Bytes(f[11]), Bytes(f[12]), UShorts(f[13]), new string[][] { f[14], f[15] }));
             this.Lugares = Tabla("Lugares", f => new Lugar(f[0]));
             this.Cintas = Tabla("Cintas", f => new Cinta(f[0][0]));
             this.RefeSistePoke = new RefeSistePoke(Referencias("RefeSistePoke"));
